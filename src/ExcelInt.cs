@@ -10,7 +10,7 @@ internal class ClsExcel
     public static Microsoft.Office.Interop.Excel.Worksheet xlSheet;
     public static void Aç(string Dosya = "")
     {
-        xlApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        xlApp = new Microsoft.Office.Interop.Excel.Application();
         if (xlApp == null)
         {
             MessageBox.Show("Excel yüklü değil!!");

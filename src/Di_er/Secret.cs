@@ -20,7 +20,7 @@ internal class Secret
     }
 
 
-    public static string BasitŞifrele(string Gelen, string Komut, string Prg = "")
+    public static string BasitŞifrele(string Gelen, string Komut = "+", string Prg = "")
     {
         string Donen = "";
         if (!string.IsNullOrEmpty(Gelen))
