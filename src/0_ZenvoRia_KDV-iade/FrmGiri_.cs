@@ -1,4 +1,4 @@
-using KdvIade3.Properties;
+using KDVIade.Properties;
 using System;
 using System.Diagnostics;
 using System.Drawing;
