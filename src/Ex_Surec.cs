@@ -19,7 +19,8 @@ public class Ex_Süreç : ProgressBar
     protected override void OnPaint(PaintEventArgs e)
     {
         Rectangle Alan = ClientRectangle;
-        ProgressBarRenderer.DrawHorizontalBar(e.Graphics, Alan);
+        e.Graphics.Clear(BackColor);
+        e.Graphics.DrawRectangle(Pens.Gray, 0, 0, Alan.Width - 1, Alan.Height - 1);
         if (Maximum > Minimum)
             e.Graphics.FillRectangle(Brushes.ForestGreen, 1, 1, (Alan.Width - 2) * (Value - Minimum) / (Maximum - Minimum), Alan.Height - 2);
         if (GösterimModu == GModu.Metin)

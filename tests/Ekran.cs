@@ -16,19 +16,21 @@ static class Ekran
         MethodInfo M = Nesne.GetType().GetMethod(Ad, Her);
         if (Değerler.Length == 0 && M.GetParameters().Length == 2) Değerler = new object[] { null, EventArgs.Empty };
         try { return M.Invoke(Nesne, Değerler); }
-        catch (TargetInvocationException Hata) { throw Hata.InnerException; }
+        catch (TargetInvocationException Hata) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Hata.InnerException).Throw(); return null; }
     }
 
-    // Runs İş; each message box it shows is read and closed (OK, or Cevap for a question). Returns their texts.
-    public static List<string> Mesajlar(Action İş, DialogResult Cevap = DialogResult.OK)
+    // Runs İş; each message box it shows is read and closed (OK, or Cevap for a question), and each other
+    // dialog it opens is handed to Açilan, then closed. Returns the message boxes' texts.
+    public static List<string> Mesajlar(Action İş, DialogResult Cevap = DialogResult.OK, Action<Form> Açilan = null)
     {
         var Metinler = new List<string>();
         var Saat = new Timer { Interval = 100 };
         Saat.Tick += (s, e) =>
         {
-            foreach (Form F in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            foreach (Form F in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                Metinler.Add((string)F.GetType().GetField("msgbox_text", Her).GetValue(F));
+                if (F.GetType().Name == "MessageBoxForm") Metinler.Add((string)F.GetType().GetField("msgbox_text", Her).GetValue(F));
+                else Açilan?.Invoke(F);
                 F.DialogResult = Cevap;
             }
         };

@@ -7,6 +7,7 @@ using System.IO.Compression;
 using System.Xml;
 using System.Data.OleDb;
 using System.Data.SqlClient;
+using AktarV1;
 
 namespace KDVIade
 {

@@ -26,6 +26,13 @@ public class Ex_Grid : DataGridView
 
     }
 
+    // Salt okunur gridde yeni kayıt satırı olmaz (.NET böyle gösterir; mono'da elle kapatılır)
+    protected override void OnReadOnlyChanged(EventArgs e)
+    {
+        base.OnReadOnlyChanged(e);
+        AllowUserToAddRows = !ReadOnly;
+    }
+
     public void VerileriGöster(string[,] Veri)
     {
         int Sayi = Veri.GetLength(0);
