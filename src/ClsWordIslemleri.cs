@@ -312,7 +312,7 @@ namespace BelleMex
         #endregion
 
         #region Diğer İşlemler
-        public static void YazveYanaGeç(string Neyi, bool Eğri = false, int Yasla = 0, bool Kalin = false, WdColor Renk = WdColor.wdColorAutomatic)
+        public static void YazveYanaGeç(string Neyi = "", bool Eğri = false, int Yasla = 0, bool Kalin = false, WdColor Renk = WdColor.wdColorAutomatic)
         {
             try
             {

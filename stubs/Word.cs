@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace Microsoft.Office.Interop.Word
@@ -75,8 +76,7 @@ namespace Microsoft.Office.Interop.Word
             if (Şablon == null) { Uyg.Metin = ""; return; }
             using (ZipArchive Zip = ZipFile.OpenRead(Şablon))
             using (var Okuyucu = new StreamReader(Zip.GetEntry("word/document.xml").Open()))
-                Uyg.Metin = string.Concat(Regex.Matches(Okuyucu.ReadToEnd(), "<w:t(?: [^>]*)?>([^<]*)</w:t>"));
-            Uyg.Metin = Regex.Replace(Uyg.Metin, "</?w:t[^>]*>", "");
+                Uyg.Metin = string.Concat(Regex.Matches(Okuyucu.ReadToEnd(), "<w:t(?: [^>]*)?>([^<]*)</w:t>").Cast<Match>().Select(m => m.Groups[1].Value));
         }
 
         public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument) { }

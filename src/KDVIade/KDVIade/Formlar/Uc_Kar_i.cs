@@ -2,6 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using AktarV1;
+using BelleMex;
+using KDVIade;
 
 public class Uc_Karşi : UserControl
 {
