@@ -1,3 +1,4 @@
+using KDVIade;
 using pgZorasi;
 using System;
 using System.Windows.Forms;

@@ -31,7 +31,7 @@ namespace pgZorasi
             this.components = new System.ComponentModel.Container();
             this.TBilgi = new System.Windows.Forms.ToolTip( this.components );
             this.Pnl_1 = new System.Windows.Forms.Panel();
-            this.Grid_1 = new pgZorasi.Ex_Grid();
+            this.Grid_1 = new Ex_Grid();
             this.Pnl_1.SuspendLayout();
             ( (System.ComponentModel.ISupportInitialize)( this.Grid_1 ) ).BeginInit();
             this.SuspendLayout();
