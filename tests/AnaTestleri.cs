@@ -110,7 +110,7 @@ public class AnaTestleri : IDisposable
         Assert.Equal("Gama Gıda", Alan<ComboBox>(Seçim2, "Cmb_Sözleşme").Text);
         İkinci.Dispose();
 
-        Assert.Empty(Ekran.Mesajlar(() => Ekran.Çağır(Seçim, "Lbl_SilS_Click"), DialogResult.No).Where(m => !m.Contains("silinsin mi")));
+        Assert.Contains("sözleşmesi silinsin mi?", Ekran.Mesajlar(() => Ekran.Çağır(Seçim, "Lbl_SilS_Click"), DialogResult.No).Single());
         Assert.Equal(2, Liste("Cmb_Sözleşme").Length);
         Ekran.Mesajlar(() => Ekran.Çağır(Seçim, "Lbl_SilS_Click"), DialogResult.Yes);
         Assert.Equal(new[] { "Beta Tekstil A.Ş." }, Liste("Cmb_Sözleşme"));

@@ -58,7 +58,7 @@ public class BeyanTestleri : IDisposable
         Ana.Veri = new Ana.Veri_();
         Beyan.Başla();
         Assert.Equal(2, Liste.RowCount);
-        Assert.Empty(Ekran.Mesajlar(() => Ekran.Çağır(Beyan, "Lbl_Temizle_Click"), DialogResult.No).Where(m => !m.Contains("Emin misiniz")));
+        Assert.Contains("Emin misiniz?", Ekran.Mesajlar(() => Ekran.Çağır(Beyan, "Lbl_Temizle_Click"), DialogResult.No).Single());
         Assert.Equal(2, Liste.RowCount);
         Ekran.Mesajlar(() => Ekran.Çağır(Beyan, "Lbl_Temizle_Click"), DialogResult.Yes);
         Assert.Equal(0, Liste.RowCount);
