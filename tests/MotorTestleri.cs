@@ -66,6 +66,31 @@ public class MotorTestleri
     }
 
     [Fact]
+    public void EksikBölümler_OkumayiDurdurmaz()
+    {
+        string K = Örnekler.Klasör();
+        string D = Örnekler.Fatura(K, "ALT1", "1234567890", "Satıcı Ltd.", "9876543210", new DateTime(2026, 3, 15), "TRY", 1, ("Un", 10, 1000, 200, 0));
+        File.WriteAllText(D, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(D), "<cac:TaxSubtotal>.*?</cac:TaxSubtotal>", ""));
+        eFatura._Fatura F = eFatura.FaturaOku(D);
+        Assert.True(F.Geçerli);
+        Assert.Equal(200, F.Mal.Single().KDV);
+
+        var B = ebyn_kdv.BeyanBilgileriniOku(Örnekler.Beyan(K, "1234567890", 2026, "Mart", 0, 0, 4000,
+            Düzenle: s => s.Where(x => x != "İade Edilmesi Gereken Katma Değer Vergisi").ToArray()));
+        Assert.Equal(4000, B.Sonuç[2]);
+
+        B = ebyn_kdv.BeyanBilgileriniOku(Örnekler.Beyan(K, "1234567890", 2026, "Nisan", 0, 0, 4000, Düzenle: s =>
+        {
+            var L = s.ToList();
+            L[20] = "KISMİ TEVKİFAT UYGULANAN İŞLEMLER";
+            L[22] = "İşlem Türü Matrah Oran Tevkifat Vergi";
+            L.Insert(23, "Yapım İşleri 10.000,00 20 4/10 1.200,00");
+            return L.ToArray();
+        }));
+        Assert.Equal((10000, "4/10", 1200, "Yapım İşleri "), (B.KismiTevkifat.Single().Matrah, B.KismiTevkifat[0].TevOran, B.KismiTevkifat[0].Vergi, B.KismiTevkifat[0].Işlem));
+    }
+
+    [Fact]
     public void SözleşmeKayitlariTutulur_LisansReddedilir()
     {
         MSSQL.VtBağlantiCümlesi = "Server=localhost; Database=" + Path.Combine(Örnekler.Klasör(), "vt.sqlite");

@@ -47,7 +47,7 @@ static class Örnekler
 
     // A KDV-1 (1015 A) declaration whose lines sit where ebyn_kdv reads them.
     public static string Beyan(string Klasör, string VKN, int Yıl, string Ay, double Devreden, double SonrakiDevreden, double Ödenecek,
-        double Matrah20 = 100000, double Vergi20 = 20000, double BuDönemIndirim = 18000)
+        double Matrah20 = 100000, double Vergi20 = 20000, double BuDönemIndirim = 18000, Func<string[], string[]> Düzenle = null)
     {
         string R(double D) => Genel.RakamYaz(D, true);
         double Hesaplanan = Vergi20, Toplam = Devreden + BuDönemIndirim;
@@ -64,6 +64,7 @@ static class Örnekler
             "SONUÇ HESAPLARI", "0,00", "İade Edilebilir KDV", R(Ödenecek), "Ödenmesi Gereken KDV", "0,00", "Bilgi", "0,00",
             "0,00", "İade Edilmesi Gereken Katma Değer Vergisi", R(SonrakiDevreden), "Son"
         };
+        if (Düzenle != null) Satırlar = Düzenle(Satırlar);
         var Belge = new PdfDocumentBuilder();
         var Yazı = Belge.AddTrueTypeFont(File.ReadAllBytes("/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf"));
         var Sayfa = Belge.AddPage(PageSize.A4);

@@ -324,7 +324,7 @@ namespace AktarV1
                             Kişi.Web = HamNode.InnerText;
                             break;
 
-                        case "IndustryClassificationCode":       // NACE KODU
+                        case "cbc:IndustryClassificationCode":       // NACE KODU
                             Kişi.Nace = HamNode.InnerText;
                             break;
 
@@ -429,7 +429,7 @@ namespace AktarV1
                         Adres.PostaKutusu = HamNode.InnerText;
                         break;
 
-                    case "cbc: Room":       // KAPI NO
+                    case "cbc:Room":       // KAPI NO
                         Adres.IçKapiNo = HamNode.InnerText;
                         break;
 
@@ -516,7 +516,7 @@ namespace AktarV1
                         Sicil.HalkaAçik = HamNode.InnerText == "true";
                         break;
 
-                    case "cac: CorporateRegistrationScheme":        // Kayıt Yeri
+                    case "cac:CorporateRegistrationScheme":        // Kayıt Yeri
                         Sicil.KayitYeri = HamNode.InnerText;
                         break;
 
@@ -749,7 +749,7 @@ namespace AktarV1
 
                         Vergi = VergiÖğren(MHYüz);
 
-                        if (Vergi.VergiAlt != null)
+                        if (Vergi.VergiAlt != null && Vergi.VergiAlt.Length > 0)
                             Mal.KDV = Vergi.VergiAlt[0].Vergi;
                         else
                             Mal.KDV = Vergi.Tutar;
@@ -981,7 +981,7 @@ namespace AktarV1
                         Bilgi.Sinifi = HamNode.InnerText;
                         break;
 
-                    case "cac: ItemInstance":       // Ek Bilgi
+                    case "cac:ItemInstance":       // Ek Bilgi
                         Bilgi.EkBilgiler = HamNode.InnerText;
                         break;
                 }

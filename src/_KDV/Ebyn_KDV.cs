@@ -143,11 +143,17 @@ internal class ebyn_kdv
             O_[2] = Genel.RakamDeğeri(Metin[i + 1]);
             O_[3] = Genel.RakamDeğeri(Metin[i + 3]);
             i = KonumBul("7440 Sayılı Kanunun (6/2-a) Maddesi Kapsamındaki İşlemler", Metin, false);
-            O_[4] = Genel.RakamDeğeri(Metin[i + 1]);
-            O_[5] = Genel.RakamDeğeri(Metin[i + 3]);
+            if (i > -1)
+            {
+                O_[4] = Genel.RakamDeğeri(Metin[i + 1]);
+                O_[5] = Genel.RakamDeğeri(Metin[i + 3]);
+            }
             i = KonumBul("İade Edilmesi Gereken Katma Değer Vergisi", Metin, false);
-            O_[6] = Genel.RakamDeğeri(Metin[i - 1]);
-            O_[7] = Genel.RakamDeğeri(Metin[i + 1]);
+            if (i > 0)
+            {
+                O_[6] = Genel.RakamDeğeri(Metin[i - 1]);
+                O_[7] = Genel.RakamDeğeri(Metin[i + 1]);
+            }
         }
         i = KonumBul("Özel Matrah Şekline Tabi İşlemlerde Matraha Dahil Olmayan Bedel", Metin);
         if (i > 1)
@@ -479,7 +485,7 @@ internal class ebyn_kdv
                         for (int a = 0; a < Eleman - 4; a++)
                             O_[S].Işlem += Öğe[a] + " ";
                     }
-                    else
+                    else if (S > -1)
                         O_[S].Işlem += Metin[C] + " ";
                 }
                 break;
@@ -605,6 +611,7 @@ internal class ebyn_kdv
                 StringBuilder text = new StringBuilder();
                 for (int i = 1; i <= pdfReader.NumberOfPages; i++)
                 {
+                    if (i > 1) text.Append('\n');
                     text.Append(PdfTextExtractor.GetTextFromPage(pdfReader, i));
                 }
                 return text.ToString();
