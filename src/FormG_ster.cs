@@ -48,9 +48,9 @@ namespace KDVIade
         }
         void DosyaDönüştür()
         {
-            StreamReader S = new StreamReader(XDosya);
-
-            string XML = S.ReadToEnd();
+            string XML;
+            using (StreamReader S = new StreamReader(XDosya))
+                XML = S.ReadToEnd();
 
             string xsl = "";
             if (RB_10.Checked)
@@ -66,7 +66,8 @@ namespace KDVIade
                     {
                         string Metin = XML.Substring(Basla + 1, Son - Basla - 1);
 
-                        xsl = Genel.ByteMetneÇevir(Convert.FromBase64String(Metin));
+                        try { xsl = Genel.ByteMetneÇevir(Convert.FromBase64String(Metin)); }
+                        catch (FormatException) { }
                     }
                 }
             }

@@ -119,6 +119,22 @@ public class AnaTestleri : IDisposable
     }
 
     [Fact]
+    public void SeçilmemişYaDaSilinmişYmm_KartAçilmaz()
+    {
+        Düğme("Btn_Yeni");
+        YmmKaydet("Lbl_Ekle", "Ali Veli", "1111111111");
+        Ana.User.Ymm_Yer = 5;
+        Seçim.Başla();
+        Assert.Equal("Önce bir YMM seçmelisiniz!", Ekran.Mesajlar(() => Ekran.Çağır(Seçim, "Lbl_EkleS_Click", Alan<Label>(Seçim, "Lbl_EkleS"), EventArgs.Empty)).Single());
+        Assert.False(Alan<Uc_Sözleşme>(Seçim, "Sözleşme").Visible);
+
+        Cmb("Cmb_Ymm").SelectedIndex = 0;
+        MSSQL.Ymm_Sil(int.Parse(MSSQL.Ymm_Listesi(11).Single().Split('|')[0]));
+        Ekran.Mesajlar(() => Ekran.Çağır(Seçim, "Lbl_Ekle_Click", Alan<Label>(Seçim, "Lbl_Edit"), EventArgs.Empty));
+        Assert.False(Alan<Uc_Ymm>(Seçim, "Ymm").Visible);
+    }
+
+    [Fact]
     public void Ayarlar_ŞifreSorma_VeŞifreDeğiştirmeSunucudaReddedilir()
     {
         Ekran.Çağır(Ana_, "MnŞifreSor_Click");

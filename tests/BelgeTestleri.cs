@@ -49,6 +49,16 @@ public class BelgeTestleri : IDisposable
         Ana.Firma_VKN = "";
         Ekran.Çağır(Belge, "TekDosyaOku", Path.Combine(K, "D1.xml"));
         Assert.Equal(3, Liste.RowCount);
+
+        string Paket(string No)
+        {
+            string D = Örnekler.Klasör();
+            Örnekler.Fatura(D, No, "6666666666", "Epsilon", "9876543210", new DateTime(2026, 2, 1), "TRY", 1, ("İplik", 1, 50, 10, 0));
+            ZipFile.CreateFromDirectory(D, D + ".zip");
+            return D + ".zip";
+        }
+        Ekran.Çağır(Belge, "DosyalariOku", (object)new[] { Paket("Z1"), Paket("Z2") });
+        Assert.Equal(new[] { "Z1", "Z2" }, Sütun(1).Skip(3));
     }
 
     void KlasörYükle()      // Lbl_Klasör_Click, past its folder dialog
@@ -147,6 +157,33 @@ public class BelgeTestleri : IDisposable
         Assert.Contains("[Mal-Hizmet] F6 = Kumaş", Kayıt);
         Assert.Contains("[İrsaliye] G5 = IRSA1", Kayıt);
         Assert.True(ClsExcel.xlApp.Visible);
+    }
+
+    [Fact]
+    public void EArşivTablosu_SilerEklerVeSiralar()
+    {
+        Ekran.Çağır(Belge, "Lbl_Arşiv_Click");
+        var G = Ekran.Alan<Ex_Grid>(Ekran.Alan<Uc_Arşiv>(Belge, "Arşiv"), "Grid_1");
+        G.RowCount = 4;
+        G.CurrentCell = G[8, 0];
+        G[8, 0].Value = "Kırtasiye";
+        Ekran.Çağır(G, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+        Assert.Null(G[8, 0].Value);
+
+        int Yeni = 0;
+        G.HandleCreated += (s, e) => Yeni++;
+        Ekran.Çağır(G, "RecreateHandle");
+        Ekran.Çağır(G, "OnKeyDown", new KeyEventArgs(Keys.Insert));
+        Assert.Equal((1, 5), (Yeni, G.RowCount));
+
+        int Karşılaştır(int Sütun, object D1, object D2)       // the grid's SortCompare (mono's own sort does not raise it)
+        {
+            var A = new DataGridViewSortCompareEventArgs(G.Columns[Sütun], D1, D2, 0, 1);
+            Ekran.Çağır(G, "_SortCompare", G, A);
+            return A.SortResult;
+        }
+        Assert.Equal((-1, 0, 1), (Karşılaştır(3, "", "12.01.2026"), Karşılaştır(3, "12.01.2026", "12.01.2026"), Karşılaştır(3, "13.01.2026", "12.01.2026")));
+        Assert.Equal((-1, 0), (Karşılaştır(4, "-500,00", "20,00"), Karşılaştır(4, "20,00", "20,00")));
     }
 
     [Fact]

@@ -101,7 +101,6 @@ public class BeyanTestleri : IDisposable
         Ekran.Alan<ebyn_kdv._Beyanname[]>(Beyan, "Beyan")[1].Indirim[4].Vergi = 17000;
         Assert.Contains("Bu Dönem İndirilecek KDV toplamında 1.000 TL fark var!", Kontrol());
         var B = Ekran.Alan<ebyn_kdv._Beyanname[]>(Beyan, "Beyan")[1];
-        B.Diğer = new ebyn_kdv._Diğer[1];
         B.Matrah[4] = new ebyn_kdv._Matrah { Matrah = 99000, Vergi = 19000 };
         Ekran.Alan<ebyn_kdv._Beyanname[]>(Beyan, "Beyan")[1] = B;
         S = Kontrol();

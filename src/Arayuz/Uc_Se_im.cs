@@ -109,6 +109,11 @@ public partial class Uc_Seçim : UserControl
 
     private void Lbl_EkleS_Click(object sender, EventArgs e)
     {
+        if (Cmb_Ymm.SelectedItem == null)
+        {
+            Genel.Uyar("Önce bir YMM seçmelisiniz!", "Dikkat", "");
+            return;
+        }
         UcKontrol_Göster(Sözleşme);
 
         Label L = sender as Label;

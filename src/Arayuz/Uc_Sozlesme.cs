@@ -35,7 +35,7 @@ public partial class Uc_Sözleşme : UserControl
             Txt_SNo.Text = B[8];
             Txt_DönemveTutar.Text = B[9];
         }
-        catch { Genel.Uyar("İnternet bağlantısında bir sorun var!", "Dikkat", ""); }
+        catch { Genel.Uyar("İnternet bağlantısında bir sorun var!", "Dikkat", ""); Visible = false; }
     }
 
     private void Btn_Kaydet_Click(object sender, EventArgs e)

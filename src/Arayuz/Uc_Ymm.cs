@@ -32,7 +32,7 @@ public partial class Uc_Ymm : UserControl
             Txt_Telefon.Text = Secret.BasitŞifrele(B[7], "-", "");
             Txt_Faks.Text = Secret.BasitŞifrele(B[8], "-", "");
         }
-        catch { Genel.Uyar("İnternet bağlantısında bir sorun var!", "Dikkat", ""); }
+        catch { Genel.Uyar("İnternet bağlantısında bir sorun var!", "Dikkat", ""); Visible = false; }
     }
 
     private void Btn_Kaydet_Click(object sender, EventArgs e)

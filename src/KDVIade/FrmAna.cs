@@ -92,8 +92,8 @@ namespace KDVIade
 
         private void MnŞifreDeğiştir_Click(object sender, EventArgs e)
         {
-            FrmŞifre f = new FrmŞifre();
-            f.ShowDialog();
+            using (FrmŞifre f = new FrmŞifre())
+                f.ShowDialog();
         }
 
         private void MnŞifreSor_Click(object sender, EventArgs e)

@@ -83,6 +83,8 @@ namespace KDVIade
 
         private void DosyalariOku(string[] Dosyalar)
         {
+            foreach (string Dosya in Dosyalar)
+                if (Dosya.ToLower().EndsWith(".zip")) TekDosyaOku(Dosya);
             int ToplamSatir = Fatura != null ? Fatura.Length : 0;
             if (Fatura != null)
                 Array.Resize(ref Fatura, Fatura.Length + Dosyalar.Length);

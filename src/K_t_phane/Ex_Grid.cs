@@ -17,11 +17,18 @@ public class Ex_Grid : DataGridView
 
     protected override void OnHandleCreated(EventArgs e)
     {
+        base.OnHandleCreated(e);
+        RowPostPaint -= _RowPostPaint;
         RowPostPaint += new DataGridViewRowPostPaintEventHandler(_RowPostPaint);
+        CellEndEdit -= _CellEndEdit;
         CellEndEdit += new DataGridViewCellEventHandler(_CellEndEdit);
+        CellMouseDown -= _CellMouseDown;
         CellMouseDown += new DataGridViewCellMouseEventHandler(_CellMouseDown);
+        CellEnter -= _CellEnter;
         CellEnter += new DataGridViewCellEventHandler(_CellEnter);
+        SortCompare -= _SortCompare;
         SortCompare += new DataGridViewSortCompareEventHandler(_SortCompare);
+        KeyDown -= _KeyDown;
         KeyDown += new KeyEventHandler(_KeyDown);
 
     }
@@ -285,19 +292,16 @@ public class Ex_Grid : DataGridView
         switch (e.Column.Tag?.ToString())
         {
             case "Tarih":
-                if (Convert.ToDateTime(e.CellValue1) > Convert.ToDateTime(e.CellValue2))
-                    e.SortResult = 1;
-                else
-                    e.SortResult = -1;
+                DateTime T1, T2;
+                DateTime.TryParse(e.CellValue1?.ToString(), out T1);
+                DateTime.TryParse(e.CellValue2?.ToString(), out T2);
+                e.SortResult = T1.CompareTo(T2);
                 break;
             case "Para":
             case "Rakam":
             case "Not":
             case "Oran":
-                if (RakamDeğeri(e.CellValue1) > RakamDeğeri(e.CellValue2))
-                    e.SortResult = 1;
-                else
-                    e.SortResult = -1;
+                e.SortResult = RakamDeğeri(e.CellValue1).CompareTo(RakamDeğeri(e.CellValue2));
 
                 break;
             default:
@@ -319,10 +323,10 @@ public class Ex_Grid : DataGridView
         for (int x = 0; x < Gelen.ToString().Length; x++)
         {
             char data = Convert.ToChar(Gelen.ToString().Substring(x, 1));
-            if ("1234567890".IndexOf(data) > -1) Cevap += data;
+            if ("1234567890".IndexOf(data) > -1 || (data == '-' & Cevap == "")) Cevap += data;
             if (data == ',' & Cevap.IndexOf(',') == -1) Cevap += data;
         }
-        if (string.IsNullOrEmpty(Cevap))
+        if (string.IsNullOrEmpty(Cevap) || Cevap == "-")
             return 0;
         else
             return Convert.ToDouble(Cevap);
@@ -397,7 +401,7 @@ public class Ex_Grid : DataGridView
                 float p1 = (float)e.RowBounds.Location.X + ((float)RowHeadersWidth - e.Graphics.MeasureString(cevap, tc).Width) - 4.0F;
                 float p2 = (float)e.RowBounds.Location.Y + ((float)e.RowBounds.Height - e.Graphics.MeasureString(cevap, tc).Height) / 2.0F;
                 Color renk = Color.DarkBlue;
-                e.Graphics.DrawString(cevap, tc, new SolidBrush(renk), p1, p2);
+                using (SolidBrush Fırça = new SolidBrush(renk)) e.Graphics.DrawString(cevap, tc, Fırça, p1, p2);
             }
         }
     }
@@ -629,7 +633,7 @@ public class Ex_Grid : DataGridView
         if (e.KeyCode == Keys.Delete)
         {
             e.Handled = true;
-            if (MnSil.Visible) MnSil.PerformClick(); else MnTemizle.PerformClick();
+            if (MnSil.Available) MnSil.PerformClick(); else MnTemizle.PerformClick();
         }
         if (e.KeyCode == Keys.Insert) MnEkle.PerformClick();
         //Ctrl+V
@@ -641,7 +645,7 @@ public class Ex_Grid : DataGridView
     public void MnYapiştir_Click(object sender, EventArgs e)
     {
         string[] Satirlar = Clipboard.GetText().Split('\r');
-        if (Satirlar.Length > 1)
+        if (Satirlar.Length > 1 || Satirlar[0] != "")
         {
             DataGridViewCell H = CurrentCell;
             int StartSatir = H.RowIndex, StartKolon = H.ColumnIndex;

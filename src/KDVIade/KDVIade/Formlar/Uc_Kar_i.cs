@@ -65,7 +65,7 @@ public class Uc_Karşi : UserControl
         Fatura = Ana.Veri.Fatura;
         if (Fatura != null) {
             Array.Sort(Fatura, (x, y) => x.Nosu.CompareTo(y.Nosu));
-            Array.Sort(Fatura, (x, y) => x.Tarih.CompareTo(y.Tarih));
+            Array.Sort(Fatura, (x, y) => x.Tarih == y.Tarih ? x.Nosu.CompareTo(y.Nosu) : x.Tarih.CompareTo(y.Tarih));
             Karşi = new _Karşi[Fatura.Length];
             int Sayi = -1;
             for (int i = 0; i < Fatura.Length; i++) {
@@ -144,6 +144,7 @@ public class Uc_Karşi : UserControl
         } else {
             Txt_Adres.Text     = "";
             Lbl_Tlf.Text       = "";
+            Lbl_Faks.Text      = "";
             Lbl_VDaire.Text    = "";
             Lbl_Vkn.Text       = "";
             MalListele(-1);

@@ -392,7 +392,7 @@ public class Uc_Beyan : UserControl
 
         var z = Chk_Küsur.Checked ? 0.99 : 0;
 
-        if (d4 != null)
+        if (d2 != null || d3 != null || d4 != null)
         {
             double f = Math.Round(B.ToplamKDV[0] - d1, 2);
             if (f > z)
