@@ -21,7 +21,7 @@ namespace BelleMex
             if (Dosya != "")
             {
                 try { WordBelge.Application.Documents.Add(Dosya); }
-                catch { }
+                catch { MessageBox.Show("Şablon açılamadı! (Dosya:" + Dosya + ")", Başlik, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
             }
             else WordBelge.Application.Documents.Add();
         }
@@ -48,7 +48,7 @@ namespace BelleMex
         }
         public static void SatirSonunaGit()
         {
-            WordBelge.Application.Selection.HomeKey(WdUnits.wdLine, Type.Missing);
+            WordBelge.Application.Selection.EndKey(WdUnits.wdLine, Type.Missing);
         }
         public static void Yapiştir()
         {
@@ -79,7 +79,7 @@ namespace BelleMex
         {
             Selection CurSel = WordBelge.Application.Selection;
 
-            int Yasla = 0;
+            int Yasla = -1;
             switch (Nereye)
             {
                 case "Ortala":
@@ -89,11 +89,11 @@ namespace BelleMex
                     Yasla = 2;
                     break;
                 case "Sola Yasla":
-                    Yasla = 3;
+                    Yasla = 0;
                     break;
             }
 
-            if (Yasla > 0) CurSel.ParagraphFormat.Alignment = (WdParagraphAlignment)Yasla;
+            if (Yasla > -1) CurSel.ParagraphFormat.Alignment = (WdParagraphAlignment)Yasla;
 
             if (Kalin) CurSel.Font.Bold = 1;
             else CurSel.Font.Bold = 0;
@@ -274,7 +274,12 @@ namespace BelleMex
         {
             try
             {
-                if (Neyle.Length > 254)
+                if (Neyle.Length > 254 && Tümünü)
+                {
+                    BulDeğiştir(Neyi, Neyle.Substring(0, 200) + Neyi, true);
+                    BulDeğiştir(Neyi, Neyle.Substring(200), true);
+                }
+                else if (Neyle.Length > 254)
                 {
                     BulDeğiştir(Neyi, "", Tümünü);
                     MetinYaz(Neyle, "", false, "", 0);

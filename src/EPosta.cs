@@ -78,6 +78,11 @@ internal class EPosta
     {
       EPostaGönder = false;
     }
+    finally
+    {
+      Mail.Dispose();
+      MyClient.Dispose();
+    }
 
     return EPostaGönder;
   }

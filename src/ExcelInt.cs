@@ -29,14 +29,18 @@ internal class ClsExcel
         }
     }
 
+    [System.Runtime.InteropServices.DllImport("user32.dll")]
+    static extern int GetWindowThreadProcessId(IntPtr hWnd, out int ProcessId);
+
     public static void Kapat()
     {
+        GetWindowThreadProcessId(new IntPtr(xlApp.Hwnd), out int ExcelId);
         xlBook.Close(0);
         xlApp.Quit();
         System.Diagnostics.Process[] localByName = System.Diagnostics.Process.GetProcessesByName("excel");
         for (int number = 0; number < localByName.Length; number++)
         {
-            if (String.IsNullOrEmpty(localByName[number].MainWindowTitle))
+            if (localByName[number].Id == ExcelId && String.IsNullOrEmpty(localByName[number].MainWindowTitle))
                 localByName[number].Kill();
         }
     }
@@ -123,7 +127,7 @@ internal class ClsExcel
     public static void SayiFormatla(string Kolon, string F = "#.##0,00")
     {
         xlSheet.Columns[Kolon].Select();
-        xlApp.Selection.NumberFormat = F;
+        xlApp.Selection.NumberFormatLocal = F;
     }
 
     public static bool SayfaAdiDeğiştir(int Sayfa, string Ad)
@@ -142,7 +146,7 @@ internal class ClsExcel
     public static void HücreBiçimlendir(string Hücreler, string F = "@")
     {
         xlSheet.Range[Hücreler].Select();
-        xlApp.Selection.NumberFormat = "@";
+        xlApp.Selection.NumberFormat = F;
     }
 
     public static void HücreOrtala(string Hücreler)

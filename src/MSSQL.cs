@@ -125,6 +125,7 @@ class MSSQL
                     string stmp = ((int)DrVeri["Id"]).ToString();
                     stmp += "|" + (string)DrVeri["Unvan"];
                     stmp += "|" + (string)DrVeri["VKN"];
+                    if (i == sBuff.Length) Array.Resize(ref sBuff, i * 2);
                     sBuff[i] = stmp;
                 }
                 DrVeri.Close();
@@ -261,6 +262,7 @@ class MSSQL
                     i++;
                     string stmp = ((int)DrVeri["Id"]).ToString();
                     stmp += "|" + (string)DrVeri["Ad_Soyad"];
+                    if (i == sBuff.Length) Array.Resize(ref sBuff, i * 2);
                     sBuff[i] = stmp;
                 }
                 DrVeri.Close();

@@ -39,6 +39,7 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic Selection { get; internal set; }
         public Window ActiveWindow { get; }
         public XlCutCopyMode CutCopyMode { get; set; }
+        public int Hwnd => 0;
         public Dizin Range => Kitap.Etkin.Range;
         public Dizin Rows => Kitap.Etkin.Rows;
         public Dizin Columns => Kitap.Etkin.Columns;

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace System.Net.Mail
 {
-    public class SmtpClient
+    public class SmtpClient : IDisposable
     {
         public int Port { get; set; }
         public string Host { get; set; }
@@ -25,5 +25,7 @@ namespace System.Net.Mail
             File.WriteAllText(Dosya, "Kime: " + string.Join(", ", Mesaj.To.Select(a => a.Address)) + "\nKonu: " + Mesaj.Subject + "\n\n" + Mesaj.Body, Text.Encoding.UTF8);
             Console.WriteLine("E-posta: " + Dosya);
         }
+
+        public void Dispose() { }
     }
 }

@@ -118,7 +118,7 @@ public class MotorTestleri
     }
 
     [Fact]
-    public void TürkçeRakamlar_Şifre_EPosta_TCKimlik()
+    public void TürkçeRakamlar_DiziBoyutu_Şifre_EPosta_TCKimlik()
     {
         Assert.Equal(1234567.89, Genel.RakamDeğeri("1.234.567,89"));
         Assert.Equal(-12.5, Genel.RakamDeğeri("-12,5 TL"));
@@ -136,6 +136,10 @@ public class MotorTestleri
         Assert.False(EPosta.EPostaAdresiGeçerli("ali@ornek"));
         Assert.False(EPosta.EPostaAdresiGeçerli("ali veli@ornek.com"));
         Assert.False(EPosta.EPostaAdresiGeçerli("a@b@ornek.com"));
+
+        int[,] Dizi = { { 1, 2, 3 }, { 4, 5, 6 } };
+        Genel.YenidenBoyutlandir(ref Dizi, 2, 2);
+        Assert.Equal(new[,] { { 1, 2 }, { 4, 5 } }, Dizi);
 
         Assert.True(Genel.TCKimlikGeçerli("10000000146"));
         Assert.False(Genel.TCKimlikGeçerli("10000000147"));

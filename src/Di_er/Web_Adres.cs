@@ -21,7 +21,7 @@ class Web_Adres
     /// <returns>Uzak ip adresi</returns>
     public static string UzakIpÖğren()
     {
-        WebClient wb = new WebClient();
+        using (WebClient wb = new WebClient())
         try
         {
             byte[] Gelen = wb.DownloadData(UzakIp);

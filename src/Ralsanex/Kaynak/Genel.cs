@@ -21,7 +21,7 @@ class Genel
         KNo = KNo.Replace(" ", "");
         if (string.IsNullOrEmpty(KNo) & BoşOlabilir)
             return true;
-        else if (isNumeric(KNo) && KNo.Length == 11 & "02468".IndexOf(SağdanAl(KNo, 1)) > -1)
+        else if (isNumeric(KNo) && KNo.Length == 11 & "02468".IndexOf(SağdanAl(KNo, 1)) > -1 && !KNo.StartsWith("0"))
         {
             int[] BulunanToplam = new int[2];
             for (int C = 1; C <= 9; C++)
@@ -47,7 +47,7 @@ class Genel
         }
         else return false;
     }
-    public static int SayiDeğeri(string Gelen) { if (!string.IsNullOrEmpty(Gelen) && Gelen.IndexOf(".") == -1 && Gelen.IndexOf(",") == -1 && isNumeric(Gelen)) return Convert.ToInt32(Gelen); else return 0; }
+    public static int SayiDeğeri(string Gelen) { if (!string.IsNullOrEmpty(Gelen) && Gelen.IndexOf(".") == -1 && Gelen.IndexOf(",") == -1 && int.TryParse(Gelen, out int Sayi)) return Sayi; else return 0; }
     //----------------------------------------------------------------- ANA İŞLETİM KOMUTLARI ------ BAŞLANGIÇ ----
     public static string ParametreyiAl()
     {
@@ -58,6 +58,8 @@ class Genel
     public static string YaziylaYaz(double Rakam)
     {
         //-- 345.24 => üçyüz kırk beş lira yirmi dört kuruş ------------------------------------
+        if (Rakam < 0) return "eksi " + YaziylaYaz(-Rakam);
+        Rakam = Math.Round(Rakam, 2);
         if (Math.Truncate(Rakam) == Rakam) { return RakamToYazi(Rakam.ToString()) + " lira"; }
         else
         {
@@ -238,13 +240,13 @@ class Genel
         T[,] yenidizi = new T[Satir, Kolon];
         int UcDegeri = dizi.GetUpperBound(0) + 1;
         int GecerliSatir = UcDegeri > Satir ? Satir : (UcDegeri); int DizRank = dizi.GetLength(1);
-        for (int j = 0; j < GecerliSatir; j++) Array.Copy(dizi, j * DizRank, yenidizi, j * Kolon, DizRank);
+        for (int j = 0; j < GecerliSatir; j++) Array.Copy(dizi, j * DizRank, yenidizi, j * Kolon, Math.Min(DizRank, Kolon));
         dizi = yenidizi;
     }
     public static string UzakMd5Öğren(string UzakDosya)
     {
         string Deger = "";
-        WebClient Bekleyen = new WebClient();
+        using (WebClient Bekleyen = new WebClient())
         try
         {
             string PHP_Dosya = UzakDosya.Replace(Web_Adres.Url, "");
@@ -259,7 +261,7 @@ class Genel
         //---------------------------------------------------- Çalışan dosyanın MD5'i ile web sitesindeki Güncel MD5 Değerini karşılaştır
         string YerelMd5 = HashHesapla(YerelDosya, "Md5", "Hex");
         string UzakMd5 = UzakMd5Öğren(UzakDosya);
-        return YerelMd5 != UzakMd5;
+        return UzakMd5 != "" && YerelMd5 != UzakMd5;
     }
     //------------------------------------------------ TARİH ÇEVRİMLERİ BAŞLANGIÇ --------------------------
     public static DateTime YilinSonGünü(DateTime Tarih) { return new DateTime(Tarih.Year, 12, 31); }
@@ -305,7 +307,7 @@ class Genel
     {
         int Dakika = Saniye / 60;
         Saniye = Saniye % 60;
-        if (Kisa) return SağdanAl("0" + Dakika.ToString(), 2) + ":" + SağdanAl("0" + Saniye.ToString(), 2);
+        if (Kisa) return Dakika.ToString("00") + ":" + SağdanAl("0" + Saniye.ToString(), 2);
         else
         {
             int Saat = Dakika / 60;
@@ -333,6 +335,7 @@ class Genel
     public static string AçilacakDosyaAdiÖğren(string Tip, string Title = "", string BelliKlasör = "", string DosyaAd = "")
     {
         string Filtre = "";
+        string Başlik = Title;
         switch (Tip)
         {
             case "MiCorTa":
@@ -436,7 +439,7 @@ class Genel
                 Filtre = "Tüm Dosyalar (*.*)|*.*";
                 break;
         }
-        OpenFileDialog GelenAdres = new OpenFileDialog() { Title = Title, RestoreDirectory = true, Filter = Filtre };
+        OpenFileDialog GelenAdres = new OpenFileDialog() { Title = Başlik != "" ? Başlik : Title, RestoreDirectory = true, Filter = Filtre };
         if (BelliKlasör != "") GelenAdres.InitialDirectory = BelliKlasör;
         if (DosyaAd != "") GelenAdres.FileName = DosyaAd;
         return GelenAdres.ShowDialog() != DialogResult.OK ? "" : GelenAdres.FileName;
@@ -444,6 +447,7 @@ class Genel
     public static string KaydedilecekDosyaAdiÖğren(string Tip, string Title = "", string BelliKlasör = "", string DosyaAd = "")
     {
         string Filtre = "";
+        string Başlik = Title;
         switch (Tip)
         {
             case "MiCorTa":
@@ -540,7 +544,7 @@ class Genel
                 Filtre = "Tüm Dosyalar (*.*)|*.*";
                 break;
         }
-        SaveFileDialog GelenAdres = new SaveFileDialog() { Title = Title, Filter = Filtre, RestoreDirectory = true, CheckPathExists = true };
+        SaveFileDialog GelenAdres = new SaveFileDialog() { Title = Başlik != "" ? Başlik : Title, Filter = Filtre, RestoreDirectory = true, CheckPathExists = true };
         if (BelliKlasör != "") GelenAdres.InitialDirectory = BelliKlasör;
         if (DosyaAd != "") GelenAdres.FileName = DosyaAd;
         return GelenAdres.ShowDialog() != DialogResult.OK ? "" : GelenAdres.FileName;
@@ -642,6 +646,7 @@ class Genel
                 prog.Kill();
                 prog.WaitForExit();
             }
+            prog.Dispose();
         }
         return Durum;
     }
