@@ -94,14 +94,12 @@ internal class ebyn_kdv
         public int Yil;
     }
 
-    private static _Beyanname Bey;
-
     public static _Beyanname BeyanBilgileriniOku(string Dosya)
     {
         if (Genel.DosyaVar(Dosya))
         {
             string Text = ExtractTextFromPdf(Dosya);
-            if (!(string.ReferenceEquals(Text, null) || string.IsNullOrEmpty(Text)))
+            if (!string.IsNullOrEmpty(Text))
             {
                 string[] Lines = Text.Split('\n');
                 if (Lines.Length > 10)
@@ -132,44 +130,44 @@ internal class ebyn_kdv
 
     private static double[] SonuçBilgileriÖğren(string[] Metin)
     {
-        double[] O_ = new double[12];
+        double[] Cevap = new double[12];
         int i = KonumBul("İstisna Kapsamına Giren İşlemlere Ait Toplam Teslim ve Hizmet Tutarı", Metin);
         if (i > 1)
-            O_[0] = Genel.RakamDeğeri(Metin[i - 1]);
+            Cevap[0] = Genel.RakamDeğeri(Metin[i - 1]);
         i = KonumBul("İade Edilebilir KDV", Metin);
         if (i > 1)
         {
-            O_[1] = Genel.RakamDeğeri(Metin[i - 1]);
-            O_[2] = Genel.RakamDeğeri(Metin[i + 1]);
-            O_[3] = Genel.RakamDeğeri(Metin[i + 3]);
+            Cevap[1] = Genel.RakamDeğeri(Metin[i - 1]);
+            Cevap[2] = Genel.RakamDeğeri(Metin[i + 1]);
+            Cevap[3] = Genel.RakamDeğeri(Metin[i + 3]);
             i = KonumBul("7440 Sayılı Kanunun (6/2-a) Maddesi Kapsamındaki İşlemler", Metin, false);
             if (i > -1)
             {
-                O_[4] = Genel.RakamDeğeri(Metin[i + 1]);
-                O_[5] = Genel.RakamDeğeri(Metin[i + 3]);
+                Cevap[4] = Genel.RakamDeğeri(Metin[i + 1]);
+                Cevap[5] = Genel.RakamDeğeri(Metin[i + 3]);
             }
             i = KonumBul("İade Edilmesi Gereken Katma Değer Vergisi", Metin, false);
             if (i > 0)
             {
-                O_[6] = Genel.RakamDeğeri(Metin[i - 1]);
-                O_[7] = Genel.RakamDeğeri(Metin[i + 1]);
+                Cevap[6] = Genel.RakamDeğeri(Metin[i - 1]);
+                Cevap[7] = Genel.RakamDeğeri(Metin[i + 1]);
             }
         }
         i = KonumBul("Özel Matrah Şekline Tabi İşlemlerde Matraha Dahil Olmayan Bedel", Metin);
         if (i > 1)
         {
-            O_[8] = Genel.RakamDeğeri(Metin[i - 1]);
+            Cevap[8] = Genel.RakamDeğeri(Metin[i - 1]);
             var Satır = Metin[i + 1];
             var Öğe = Satır.Split(' ');
             if (Öğe.Length == 9)
-                O_[9] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
+                Cevap[9] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
             Satır = Metin[i + 2];
             Öğe = Satır.Split(' ');
             if (Öğe.Length == 9)
-                O_[10] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
-            O_[11] = Genel.RakamDeğeri(Metin[i + 11]);
+                Cevap[10] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
+            Cevap[11] = Genel.RakamDeğeri(Metin[i + 11]);
         }
-        return O_;
+        return Cevap;
     }
 
     private static _SorumluBildirim[] SorumluBildirimBilgileri(string[] Metin)
@@ -177,28 +175,27 @@ internal class ebyn_kdv
         int BKonum = KonumBul("109- Sorumlu Sıfatıyla Ödenen KDV'ye İlişkin Bildirim", Metin);
         if (BKonum > -1)
         {
-            _SorumluBildirim[] O_ = new _SorumluBildirim[1001];
+            _SorumluBildirim[] Cevap = new _SorumluBildirim[1001];
             int Say = -1;
             for (int i = BKonum + 12; i < Metin.Length; i++)
             {
                 if (Metin[i] == "Toplam")
                 {
                     if (Say > -1)
-                        Array.Resize(ref O_, Say + 1);
+                        Array.Resize(ref Cevap, Say + 1);
                     else
-                        O_ = default;
-                    return O_;
+                        Cevap = default;
+                    return Cevap;
                 }
                 var Satır = Metin[i];
                 var Öğe = Satır.Split(' ');
-                var Eleman = Öğe.Length;
                 if (Öğe[0] == "Ödendi")
                 {
                     Say++;
-                    O_[Say].Ödeme = Öğe[0];
-                    O_[Say].Dönemi = Öğe[1];
-                    O_[Say].Tarih = Convert.ToDateTime(Öğe[2]);
-                    O_[Say].Tutar = Genel.RakamDeğeri(Öğe[3]);
+                    Cevap[Say].Ödeme = Öğe[0];
+                    Cevap[Say].Dönemi = Öğe[1];
+                    Cevap[Say].Tarih = Convert.ToDateTime(Öğe[2]);
+                    Cevap[Say].Tutar = Genel.RakamDeğeri(Öğe[3]);
                 }
             }
         }
@@ -207,24 +204,24 @@ internal class ebyn_kdv
 
     private static double[] IKTBedeliÖğren(string[] Metin)
     {
-        double[] O_ = new double[7];
+        double[] Cevap = new double[7];
         int i = KonumBul("İhraç Kaydıyla Teslim Bedeli Toplamı", Metin);
         if (i > 1)
         {
-            O_[0] = Genel.RakamDeğeri(Metin[i - 1]);
-            O_[1] = Genel.RakamDeğeri(Metin[i + 1]);
-            O_[2] = Genel.RakamDeğeri(Metin[i + 4]);
-            O_[3] = Genel.RakamDeğeri(Metin[i + 7]);
-            O_[4] = Genel.RakamDeğeri(Metin[i + 9]);
-            O_[5] = Genel.RakamDeğeri(Metin[i + 11]);
-            O_[6] = Genel.RakamDeğeri(Metin[i + 13]);
+            Cevap[0] = Genel.RakamDeğeri(Metin[i - 1]);
+            Cevap[1] = Genel.RakamDeğeri(Metin[i + 1]);
+            Cevap[2] = Genel.RakamDeğeri(Metin[i + 4]);
+            Cevap[3] = Genel.RakamDeğeri(Metin[i + 7]);
+            Cevap[4] = Genel.RakamDeğeri(Metin[i + 9]);
+            Cevap[5] = Genel.RakamDeğeri(Metin[i + 11]);
+            Cevap[6] = Genel.RakamDeğeri(Metin[i + 13]);
         }
-        return O_;
+        return Cevap;
     }
 
     private static _Matrah[] IndirimDağilimBilgileri(string[] Metin)
     {
-        _Matrah[] O_ = new _Matrah[5];
+        _Matrah[] Cevap = new _Matrah[5];
         int K = KonumBul("BU DÖNEME AİT İNDİRİLECEK KDV TUTARININ ORANLARA GÖRE DAĞILIMI", Metin);
         if (K > -1)
         {
@@ -252,8 +249,8 @@ internal class ebyn_kdv
                         }
                         if (Say > -1)
                         {
-                            O_[Say].Matrah = Genel.RakamDeğeri(Öğe[1]);
-                            O_[Say].Vergi = Genel.RakamDeğeri(Öğe[2]);
+                            Cevap[Say].Matrah = Genel.RakamDeğeri(Öğe[1]);
+                            Cevap[Say].Vergi = Genel.RakamDeğeri(Öğe[2]);
                         }
                     }
                 }
@@ -261,7 +258,7 @@ internal class ebyn_kdv
                     break;
             }
         }
-        return O_;
+        return Cevap;
     }
 
     private static _Indirimler[] IndirimlerBilgisi(string[] Metin)
@@ -275,16 +272,16 @@ internal class ebyn_kdv
         }
         if (i > -1)
         {
-            _Indirimler[] O_ = new _Indirimler[20];
+            _Indirimler[] Cevap = new _Indirimler[20];
             for (int c = i; c < Metin.Length; c++)
             {
                 if (c > i + 20 || Metin[c - 1].StartsWith("İndirimler Toplamı"))
                 {
                     if (S > -1)
-                        Array.Resize(ref O_, S + 1);
+                        Array.Resize(ref Cevap, S + 1);
                     else
-                        O_ = default;
-                    return O_;
+                        Cevap = default;
+                    return Cevap;
                 }
                 var Satır = Metin[c];
                 var Öğe = Satır.Split(' ');
@@ -292,15 +289,15 @@ internal class ebyn_kdv
                 if (Eleman > 1 && Genel.isNumeric(Öğe[Eleman - 1]))
                 {
                     S++;
-                    O_[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
+                    Cevap[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
                     for (int a = 0; a < Eleman - 1; a++)
-                        O_[S].Işlem += Öğe[a] + " ";
+                        Cevap[S].Işlem += Öğe[a] + " ";
                 }
                 else if (Eleman == 1 && Metin[c + 1] == "İndirimler Toplamı")
                 {
                     S++;
-                    O_[S].Vergi = Genel.RakamDeğeri(Metin[c]);
-                    O_[S].Işlem += "İndirimler Toplamı";
+                    Cevap[S].Vergi = Genel.RakamDeğeri(Metin[c]);
+                    Cevap[S].Işlem += "İndirimler Toplamı";
                 }
             }
         }
@@ -309,20 +306,20 @@ internal class ebyn_kdv
 
     private static double[] HesaplananKDVToplamBilgileri(string[] Metin)
     {
-        double[] O_ = new double[4];
+        double[] Cevap = new double[4];
         int H = KonumBul("Matrah Toplamı", Metin, false);
         if (H > -1)
         {
             string Satır = Metin[H];
             string[] Öğe = Satır.Split(' ');
-            O_[0] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
+            Cevap[0] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
             Satır = Metin[H + 1];
             Öğe = Satır.Split(' ');
-            O_[1] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
-            O_[2] = Genel.RakamDeğeri(Metin[H + 2]);
-            O_[3] = Genel.RakamDeğeri(Metin[H + 4]);
+            Cevap[1] = Genel.RakamDeğeri(Öğe[Öğe.Length - 1]);
+            Cevap[2] = Genel.RakamDeğeri(Metin[H + 2]);
+            Cevap[3] = Genel.RakamDeğeri(Metin[H + 4]);
         }
-        return O_;
+        return Cevap;
     }
 
     private static _Diğer[] DiğerBilgiler(string[] Metin)
@@ -330,17 +327,17 @@ internal class ebyn_kdv
         int D = KonumBul("DİĞER İŞLEMLER", Metin);
         if (D > -1)
         {
-            _Diğer[] O_ = new _Diğer[10];
+            _Diğer[] Cevap = new _Diğer[10];
             int S = -1;
             for (int i = D + 2; i < Metin.Length; i++)
             {
                 if (i > D + 10 || Metin[i].StartsWith("Matrah Toplamı"))
                 {
                     if (S > -1)
-                        Array.Resize(ref O_, S + 1);
+                        Array.Resize(ref Cevap, S + 1);
                     else
-                        O_ = default;
-                    return O_;
+                        Cevap = default;
+                    return Cevap;
                 }
                 var Satır = Metin[i];
                 var Öğe = Satır.Split(' ');
@@ -348,10 +345,10 @@ internal class ebyn_kdv
                 if (Eleman > 2 && Genel.isNumeric(Öğe[Eleman - 1]))
                 {
                     S++;
-                    O_[S].Matrah = Genel.RakamDeğeri(Öğe[Eleman - 2]);
-                    O_[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
+                    Cevap[S].Matrah = Genel.RakamDeğeri(Öğe[Eleman - 2]);
+                    Cevap[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
                     for (int a = 0; a < Eleman - 2; a++)
-                        O_[S].Işlem += Öğe[a] + " ";
+                        Cevap[S].Işlem += Öğe[a] + " ";
                 }
             }
         }
@@ -372,7 +369,7 @@ internal class ebyn_kdv
         var K = KonumBul("KISMİ TEVKİFAT UYGULAMASI KAPSAMINDAKİ İŞLEMLERE AİT BİLDİRİM", Metin);
         if (K > -1)
         {
-            _KismiTevkifatBildirim[] O_ = new _KismiTevkifatBildirim[1001];
+            _KismiTevkifatBildirim[] Cevap = new _KismiTevkifatBildirim[1001];
             int Say = -1;
             string M = "";
             string V = "";
@@ -383,67 +380,67 @@ internal class ebyn_kdv
                 if (i == Metin.Length - 1 || Satır == "109- Sorumlu Sıfatıyla Ödenen KDV'ye İlişkin Bildirim")
                 {
                     if (Say > -1)
-                        Array.Resize(ref O_, Say + 1);
+                        Array.Resize(ref Cevap, Say + 1);
                     else
-                        O_ = default;
-                    return O_;
+                        Cevap = default;
+                    return Cevap;
                 }
                 string[] Öğe = Satır.Split(' ');
-                int Ele = Öğe.Length;
-                if (Ele > 8 && Öğe[0].Length > 10 && Genel.isNumeric(Öğe[0].Substring(0, 10)))
+                int Eleman = Öğe.Length;
+                if (Eleman > 8 && Öğe[0].Length > 10 && Genel.isNumeric(Öğe[0].Substring(0, 10)))
                 {
                     Say++;
-                    int Koy = (Genel.isNumeric(Öğe[0].Substring(10, 1))) ? 11 : 10;
-                    O_[Say].VKN = Öğe[0].Substring(0, Koy);
+                    int VKNBoyu = (Genel.isNumeric(Öğe[0].Substring(10, 1))) ? 11 : 10;
+                    Cevap[Say].VKN = Öğe[0].Substring(0, VKNBoyu);
                     int B = (Genel.TarihGeçerli(Öğe[Öğe.Length - 8])) ? 8 : 7;
-                    O_[Say].Unvan = Öğe[0].Substring(Koy);
+                    Cevap[Say].Unvan = Öğe[0].Substring(VKNBoyu);
                     for (int a = 1; a < Öğe.Length - B; a++)
-                        O_[Say].Unvan += " " + Öğe[a];
-                    O_[Say].Tarih = Convert.ToDateTime(Öğe[Öğe.Length - B]);
+                        Cevap[Say].Unvan += " " + Öğe[a];
+                    Cevap[Say].Tarih = Convert.ToDateTime(Öğe[Öğe.Length - B]);
                     B--;
-                    O_[Say].Seri = Öğe[Öğe.Length - B];
+                    Cevap[Say].Seri = Öğe[Öğe.Length - B];
                     if (B > 6)
-                        O_[Say].Cinsi = Öğe[Öğe.Length - 6];
+                        Cevap[Say].Cinsi = Öğe[Öğe.Length - 6];
                     M = Öğe[Öğe.Length - 5];
-                    O_[Say].Matrah = Genel.RakamDeğeri(M);
-                    O_[Say].KDVOran = Genel.RakamDeğeri(Öğe[Öğe.Length - 4]);
+                    Cevap[Say].Matrah = Genel.RakamDeğeri(M);
+                    Cevap[Say].KDVOran = Genel.RakamDeğeri(Öğe[Öğe.Length - 4]);
                     V = Öğe[Öğe.Length - 3];
-                    O_[Say].Vergi = Genel.RakamDeğeri(V);
-                    O_[Say].TevOran = Öğe[Öğe.Length - 2];
+                    Cevap[Say].Vergi = Genel.RakamDeğeri(V);
+                    Cevap[Say].TevOran = Öğe[Öğe.Length - 2];
                     T = Öğe[Öğe.Length - 1];
-                    O_[Say].TevTutar = Genel.RakamDeğeri(T);
+                    Cevap[Say].TevTutar = Genel.RakamDeğeri(T);
                 }
-                else if (Ele > 1 && Say > -1)
+                else if (Eleman > 1 && Say > -1)
                 {
                     for (int j = 0; j < Öğe.Length; j++)
                         if (Genel.isNumeric(Öğe[j]))
                         {
                             for (var k = 0; k < j; k++)
-                                O_[Say].Unvan += " " + Öğe[k];
-                            O_[Say].Seri += Öğe[j];
+                                Cevap[Say].Unvan += " " + Öğe[k];
+                            Cevap[Say].Seri += Öğe[j];
                             for (var k = j + 1; k < Öğe.Length; k++)
                             {
                                 if (Eklenecek(M))
                                 {
                                     M += Öğe[k];
-                                    O_[Say].Matrah = Genel.RakamDeğeri(M);
+                                    Cevap[Say].Matrah = Genel.RakamDeğeri(M);
                                 }
                                 if (Eklenecek(V))
                                 {
                                     V += Öğe[k];
-                                    O_[Say].Vergi = Genel.RakamDeğeri(V);
+                                    Cevap[Say].Vergi = Genel.RakamDeğeri(V);
                                 }
                                 if (Eklenecek(T))
                                 {
                                     T += Öğe[k];
-                                    O_[Say].TevTutar = Genel.RakamDeğeri(T);
+                                    Cevap[Say].TevTutar = Genel.RakamDeğeri(T);
                                 }
                             }
                             break;
                         }
                 }
-                else if (Ele == 1 && Say > -1)
-                    O_[Say].Unvan += " " + Satır;
+                else if (Eleman == 1 && Say > -1)
+                    Cevap[Say].Unvan += " " + Satır;
             }
         }
         return default;
@@ -458,7 +455,7 @@ internal class ebyn_kdv
     {
         for (int i = 18; i < 24; i++)
         {
-            _KismiTevkifat[] O_ = new _KismiTevkifat[1001];
+            _KismiTevkifat[] Cevap = new _KismiTevkifat[1001];
             if (Metin[i] == "KISMİ TEVKİFAT UYGULANAN İŞLEMLER")
             {
                 int S = -1;
@@ -467,10 +464,10 @@ internal class ebyn_kdv
                     if (Metin[C] == "İNDİRİMLER")
                     {
                         if (S > -1)
-                            Array.Resize(ref O_, S + 1);
+                            Array.Resize(ref Cevap, S + 1);
                         else
-                            O_ = default;
-                        return O_;
+                            Cevap = default;
+                        return Cevap;
                     }
                     var Satır = Metin[C];
                     var Öğe = Satır.Split(' ');
@@ -478,15 +475,15 @@ internal class ebyn_kdv
                     if (Eleman > 4 && Genel.isNumeric(Öğe[Eleman - 1]))
                     {
                         S++;
-                        O_[S].Matrah = Genel.RakamDeğeri(Öğe[Eleman - 4]);
-                        O_[S].KDVOran = Genel.RakamDeğeri(Öğe[Eleman - 3]);
-                        O_[S].TevOran = Öğe[Eleman - 2];
-                        O_[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
+                        Cevap[S].Matrah = Genel.RakamDeğeri(Öğe[Eleman - 4]);
+                        Cevap[S].KDVOran = Genel.RakamDeğeri(Öğe[Eleman - 3]);
+                        Cevap[S].TevOran = Öğe[Eleman - 2];
+                        Cevap[S].Vergi = Genel.RakamDeğeri(Öğe[Eleman - 1]);
                         for (int a = 0; a < Eleman - 4; a++)
-                            O_[S].Işlem += Öğe[a] + " ";
+                            Cevap[S].Işlem += Öğe[a] + " ";
                     }
                     else if (S > -1)
-                        O_[S].Işlem += Metin[C] + " ";
+                        Cevap[S].Işlem += Metin[C] + " ";
                 }
                 break;
             }
@@ -496,7 +493,7 @@ internal class ebyn_kdv
 
     private static _Matrah[] MatrahBilgileri(string[] Metin)
     {
-        _Matrah[] O_ = new _Matrah[5];
+        _Matrah[] Cevap = new _Matrah[5];
         if (Metin[17] == "Matrah KDV Oranı Vergi")
         {
             for (int i = 18; i < 23; i++)
@@ -523,83 +520,83 @@ internal class ebyn_kdv
                         }
                         if (Say > -1)
                         {
-                            O_[Say].Matrah = Genel.RakamDeğeri(Öğe[0]);
-                            O_[Say].Vergi = Genel.RakamDeğeri(Öğe[2]);
+                            Cevap[Say].Matrah = Genel.RakamDeğeri(Öğe[0]);
+                            Cevap[Say].Vergi = Genel.RakamDeğeri(Öğe[2]);
                         }
                     }
                 }
             }
         }
-        return O_;
+        return Cevap;
     }
 
     private static _Beyanname TemelBilgiler(string[] Metin)
     {
-        _Beyanname O_ = new _Beyanname();
+        _Beyanname Cevap = new _Beyanname();
         if (Metin[1] == "1015 A" || Metin[1] == "1015 B")
         {
             int i = 6;
             if (Metin[1] == "1015 A")
             {
-                O_.Temel.Tür = "Katma Değer Vergisi (Gerçek Usul-Aylık)";
+                Cevap.Temel.Tür = "Katma Değer Vergisi (Gerçek Usul-Aylık)";
                 i = 6;
             }
             else if (Metin[1] == "1015 B")
             {
-                O_.Temel.Tür = "KDV Vergi Sorumluları";
+                Cevap.Temel.Tür = "KDV Vergi Sorumluları";
                 i = 5;
             }
             string Satır = Metin[i];
-            int yConum = Satır.IndexOf("Yıl");
-            if (yConum > -1)
+            int Konum = Satır.IndexOf("Yıl");
+            if (Konum > -1)
             {
-                O_.Temel.VD = Satır.Substring(0, yConum - 1);
-                O_.Temel.Yil = Genel.SayiDeğeri(Satır.Substring(yConum + 4));
+                Cevap.Temel.VD = Satır.Substring(0, Konum - 1);
+                Cevap.Temel.Yil = Genel.SayiDeğeri(Satır.Substring(Konum + 4));
                 i += 2;
                 Satır = Metin[i];
-                string[] yöz = Satır.Split(' ');
-                O_.Temel.Ay = yöz[yöz.Length - 1];
+                string[] Öğe = Satır.Split(' ');
+                Cevap.Temel.Ay = Öğe[Öğe.Length - 1];
                 int sira = KonumBul("Vergi Kimlik Numarası", Metin, false);
                 if (sira > i)
                 {
                     i = sira;
                     Satır = Metin[i];
-                    yöz = Satır.Split(' ');
-                    O_.Temel.Mükellef.VKN = yöz[yöz.Length - 1];
+                    Öğe = Satır.Split(' ');
+                    Cevap.Temel.Mükellef.VKN = Öğe[Öğe.Length - 1];
                     i++;
                     Satır = Metin[i];
-                    yöz = Satır.Split(' ');
-                    O_.Temel.Mükellef.ePosta = yöz[yöz.Length - 1];
-                    if (O_.Temel.Mükellef.ePosta.IndexOf("@") == -1)
-                        O_.Temel.Mükellef.ePosta = "";
+                    Öğe = Satır.Split(' ');
+                    Cevap.Temel.Mükellef.ePosta = Öğe[Öğe.Length - 1];
+                    if (Cevap.Temel.Mükellef.ePosta.IndexOf("@") == -1)
+                        Cevap.Temel.Mükellef.ePosta = "";
                     i++;
                     Satır = Metin[i];
-                    yöz = Satır.Split(' ');
-                    O_.Temel.Mükellef.TSN = yöz[4];
-                    O_.Temel.Mükellef.Tel = yöz[yöz.Length - 2] + " " + yöz[yöz.Length - 1];
+                    Öğe = Satır.Split(' ');
+                    Cevap.Temel.Mükellef.TSN = Öğe[4];
+                    Cevap.Temel.Mükellef.Tel = Öğe[Öğe.Length - 2] + " " + Öğe[Öğe.Length - 1];
                     i++;
-                    yConum = Metin[i].IndexOf(")");
-                    if (yConum > -1)
-                        Metin[i] = Metin[i].Substring(yConum + 2);
+                    Konum = Metin[i].IndexOf(")");
+                    if (Konum > -1)
+                        Metin[i] = Metin[i].Substring(Konum + 2);
                     i++;
-                    yConum = Metin[i].IndexOf(")");
-                    if (yConum > -1)
+                    Konum = Metin[i].IndexOf(")");
+                    if (Konum > -1)
                     {
-                        if (Metin[i].Length > yConum + 2)
-                            Metin[i] = Metin[i].Substring(yConum + 2);
+                        if (Metin[i].Length > Konum + 2)
+                            Metin[i] = Metin[i].Substring(Konum + 2);
                         else
                             Metin[i] = "";
                     }
-                    if (O_.Temel.Mükellef.VKN.Length == 10)
-                        O_.Temel.Mükellef.Unvan = Genel.IlkHarflerBüyük(Metin[i - 1] + Metin[i], false);
+                    if (Cevap.Temel.Mükellef.VKN.Length == 10)
+                        Cevap.Temel.Mükellef.Unvan = Genel.IlkHarflerBüyük(Metin[i - 1] + Metin[i], false);
                     else
-                        O_.Temel.Mükellef.Unvan = Genel.IlkHarflerBüyük(Metin[i], false) + " " + Metin[i - 1].ToUpper();
-                    O_.Temel.Dönem = O_.Temel.Yil.ToString() + "/" + Genel.AyNo(O_.Temel.Ay);
-                    O_.Temel.Geçerli = true;
+                        Cevap.Temel.Mükellef.Unvan = Genel.IlkHarflerBüyük(Metin[i], false) + " " + Metin[i - 1].ToUpper();
+                    Cevap.Temel.Dönem = Cevap.Temel.Yil.ToString() + "/" + Genel.AyNo(Cevap.Temel.Ay);
+                    Cevap.Temel.Geçerli = true;
                 }
             }
         }
-        return O_;
+        return Cevap;
     }
 
     private static string ExtractTextFromPdf(string path)

@@ -139,12 +139,12 @@ public class Uc_Beyan : UserControl
                 grid[3, i].Value = Genel.RakamYaz(tk[2], true);
                 grid[4, i].Value = Genel.RakamYaz(tk[3], true);
                 var ind = h.Indirimler;
-                double d1 = ind[0].Vergi;
-                double d3 = ind[ind.Length - 1].Vergi;
-                double d2 = d3 - d1;
-                grid[5, i].Value = Genel.RakamYaz(d1, true);
-                grid[6, i].Value = Genel.RakamYaz(d2, true);
-                grid[7, i].Value = Genel.RakamYaz(d3, true);
+                double Devreden = ind[0].Vergi;
+                double IndirimlerToplamı = ind[ind.Length - 1].Vergi;
+                double BuDönemIndirim = IndirimlerToplamı - Devreden;
+                grid[5, i].Value = Genel.RakamYaz(Devreden, true);
+                grid[6, i].Value = Genel.RakamYaz(BuDönemIndirim, true);
+                grid[7, i].Value = Genel.RakamYaz(IndirimlerToplamı, true);
                 var s = h.Sonuç;
                 grid[8, i].Value = Genel.RakamYaz(s[2], true);
                 grid[9, i].Value = Genel.RakamYaz(s[3], true);
@@ -333,7 +333,7 @@ public class Uc_Beyan : UserControl
         if (Beyan != null)
         {
             var s = new StringBuilder();
-            double sonrakid = 0;
+            double SonrakiDöneme = 0;
             for (int i = 0; i < Beyan.Length; i++)
             {
                 var h = Beyan[i];
@@ -343,14 +343,14 @@ public class Uc_Beyan : UserControl
                 if (i != 0)
                 {
                     double önceki = h.Indirimler[0].Vergi;
-                    if (önceki != sonrakid)
+                    if (önceki != SonrakiDöneme)
                     {
                         s.Append(dönem + " Döneminde; "
                             + $"'Önceki Dönemden Devreden KDV': {Genel.RakamYaz(önceki)} TL, "
-                            + $"Oysa bir önceki beyannamede 'Sonraki Döneme Devreden KDV': {Genel.RakamYaz(sonrakid)} TL\n\n");
+                            + $"Oysa bir önceki beyannamede 'Sonraki Döneme Devreden KDV': {Genel.RakamYaz(SonrakiDöneme)} TL\n\n");
                     }
                 }
-                sonrakid = h.Sonuç[7];
+                SonrakiDöneme = h.Sonuç[7];
             }
             if (s.Length == 0) s.Append("Hataya rastlanmadı.");
             Genel.Uyar(s.ToString(), "Dikkat");
@@ -361,94 +361,94 @@ public class Uc_Beyan : UserControl
 	private string TekBeyanKontrolü(ebyn_kdv._Beyanname B)
     {
         var s = new StringBuilder();
-        double d1 = 0, d5 = 0;
-        var d2 = B.Matrah;
-        if (d2 != null)
+        double MatrahToplamı = 0, VergiToplamı = 0;
+        var Matrah = B.Matrah;
+        if (Matrah != null)
         {
-            for (int i = 0; i < d2.Length; i++)
+            for (int i = 0; i < Matrah.Length; i++)
             {
-                d1 += d2[i].Matrah;
-                d5 += d2[i].Vergi;
+                MatrahToplamı += Matrah[i].Matrah;
+                VergiToplamı += Matrah[i].Vergi;
             }
         }
-        var d3 = B.KismiTevkifat;
-        if (d3 != null)
+        var KismiTevkifat = B.KismiTevkifat;
+        if (KismiTevkifat != null)
         {
-            for (int i = 0; i < d3.Length; i++)
+            for (int i = 0; i < KismiTevkifat.Length; i++)
             {
-                d1 += d3[i].Matrah;
-                d5 += d3[i].Vergi;
+                MatrahToplamı += KismiTevkifat[i].Matrah;
+                VergiToplamı += KismiTevkifat[i].Vergi;
             }
         }
-        var d4 = B.Diğer;
-        if (d4 != null)
+        var Diğer = B.Diğer;
+        if (Diğer != null)
         {
-            for (int i = 0; i < d4.Length; i++)
+            for (int i = 0; i < Diğer.Length; i++)
             {
-                d1 += d4[i].Matrah;
-                d5 += d4[i].Vergi;
-            }
-        }
-
-        var z = Chk_Küsur.Checked ? 0.99 : 0;
-
-        if (d2 != null || d3 != null || d4 != null)
-        {
-            double f = Math.Round(B.ToplamKDV[0] - d1, 2);
-            if (f > z)
-            {
-                s.Append($"Matrah toplamında {Genel.RakamYaz(f)} TL fark var! ");
-            }
-            f = Math.Round(B.ToplamKDV[3] - d5, 2);
-            if (f > z)
-            {
-                s.Append($"Hesaplanan KDV toplamında {Genel.RakamYaz(f)} TL fark var! ");
+                MatrahToplamı += Diğer[i].Matrah;
+                VergiToplamı += Diğer[i].Vergi;
             }
         }
 
-        double d6 = 0, d7;
-        var d8 = B.Indirim;
-        if (d8 != null)
-        {
-            for (int i = 0; i < d8.Length; i++)
-                d6 += d8[i].Vergi;
-        }
+        var Küsur = Chk_Küsur.Checked ? 0.99 : 0;
 
-        double d9, d10, d11;
-        var d12 = B.Indirimler;
-        d9 = d12[0].Vergi;
-        d10 = d12[d12.Length - 1].Vergi;
-        d11 = d10 - d9;
-        d7 = Math.Round(d11 - d6, 2);
-
-        if (d7 > z)
+        if (Matrah != null || KismiTevkifat != null || Diğer != null)
         {
-            s.Append($"Bu Dönem İndirilecek KDV toplamında {Genel.RakamYaz(d7)} TL fark var! ");
-        }
-
-        double d13 = B.ToplamKDV[3] - d10;
-        if (d13 > 0)
-        {
-            var d14 = B.Sonuç[2];
-            var d15 = B.Sonuç[3];
-            var d16 = Math.Round(d13 - d14 - d15, 2);
-            if (d16 > z)
+            double Fark = Math.Round(B.ToplamKDV[0] - MatrahToplamı, 2);
+            if (Fark > Küsur)
             {
-                s.Append($"Ödenecek KDV hesabında {Genel.RakamYaz(d16)} TL fark var! ");
+                s.Append($"Matrah toplamında {Genel.RakamYaz(Fark)} TL fark var! ");
+            }
+            Fark = Math.Round(B.ToplamKDV[3] - VergiToplamı, 2);
+            if (Fark > Küsur)
+            {
+                s.Append($"Hesaplanan KDV toplamında {Genel.RakamYaz(Fark)} TL fark var! ");
             }
         }
-        else if (d13 < 0)
+
+        double DağilimToplamı = 0, IndirimFarki;
+        var Indirim = B.Indirim;
+        if (Indirim != null)
         {
-            d13 *= -1;
-            var d14 = B.Sonuç[6];
-            var d15 = B.Sonuç[7];
-            var d16 = Math.Round(d13 - d14 - d15, 2);
-            if (d16 > z)
+            for (int i = 0; i < Indirim.Length; i++)
+                DağilimToplamı += Indirim[i].Vergi;
+        }
+
+        double Devreden, IndirimlerToplamı, BuDönemIndirim;
+        var Indirimler = B.Indirimler;
+        Devreden = Indirimler[0].Vergi;
+        IndirimlerToplamı = Indirimler[Indirimler.Length - 1].Vergi;
+        BuDönemIndirim = IndirimlerToplamı - Devreden;
+        IndirimFarki = Math.Round(BuDönemIndirim - DağilimToplamı, 2);
+
+        if (IndirimFarki > Küsur)
+        {
+            s.Append($"Bu Dönem İndirilecek KDV toplamında {Genel.RakamYaz(IndirimFarki)} TL fark var! ");
+        }
+
+        double Kalan = B.ToplamKDV[3] - IndirimlerToplamı;
+        if (Kalan > 0)
+        {
+            var Tecil = B.Sonuç[2];
+            var Ödenecek = B.Sonuç[3];
+            var Fark = Math.Round(Kalan - Tecil - Ödenecek, 2);
+            if (Fark > Küsur)
             {
-                s.Append($"Sonraki döneme devreden KDV hesabında {Genel.RakamYaz(d16)} TL fark var! ");
+                s.Append($"Ödenecek KDV hesabında {Genel.RakamYaz(Fark)} TL fark var! ");
             }
         }
-        return (s.Length == 0) ? "" : s.ToString();
+        else if (Kalan < 0)
+        {
+            Kalan *= -1;
+            var IadeEdilecek = B.Sonuç[6];
+            var SonrakiDöneme = B.Sonuç[7];
+            var Fark = Math.Round(Kalan - IadeEdilecek - SonrakiDöneme, 2);
+            if (Fark > Küsur)
+            {
+                s.Append($"Sonraki döneme devreden KDV hesabında {Genel.RakamYaz(Fark)} TL fark var! ");
+            }
+        }
+        return s.ToString();
     }
 
 	private void VerileriAktar(object[,] Veri, int Başla = 6)

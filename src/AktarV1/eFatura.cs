@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 
-using ObjectArray = System.Object[,];
-
 using System.Xml;
 
 namespace AktarV1
@@ -221,9 +219,9 @@ namespace AktarV1
 
         public static eFatura._Fatura FaturaOku(string Dosya)
         {
-            eFatura._Fatura Xml;
+            eFatura._Fatura Fatura;
 
-            Xml = new eFatura._Fatura();
+            Fatura = new eFatura._Fatura();
 
             if (Genel.DosyaVar(Dosya))
             {
@@ -237,68 +235,60 @@ namespace AktarV1
                 Oku.Close();
 
                 if (VeriXml.IndexOf("<Invoice ") > -1)
-                    Xml = e_Fatura_Oku(VeriXml);
+                    Fatura = e_Fatura_Oku(VeriXml);
 
-                if (Xml.Geçerli)
-                    Xml.Dosya = Dosya;
+                if (Fatura.Geçerli)
+                    Fatura.Dosya = Dosya;
             }
 
-            return Xml;
+            return Fatura;
         }
 
         private static eFatura._Fatura e_Fatura_Oku(string VeriXml)
         {
-            eFatura._Fatura Xml;
+            eFatura._Fatura Fatura;
             XmlDocument XmlDoc;
 
-            Xml = new eFatura._Fatura();
+            Fatura = new eFatura._Fatura();
 
             XmlDoc = new XmlDocument();
 
             XmlDoc.LoadXml(VeriXml);
 
-            Xml.Tarih = BelgeTarihÖğren(XmlDoc);
-            Xml.Nosu = BelgeNoÖğren(XmlDoc);
-            Xml.Satici = KişiBilgileri(XmlDoc.GetElementsByTagName("cac:AccountingSupplierParty").Item(0));    // Satıcı
-            Xml.Alici = KişiBilgileri(XmlDoc.GetElementsByTagName("cac:AccountingCustomerParty").Item(0));     // Alıcı
+            Fatura.Tarih = BelgeTarihÖğren(XmlDoc);
+            Fatura.Nosu = BelgeNoÖğren(XmlDoc);
+            Fatura.Satici = KişiBilgileri(XmlDoc.GetElementsByTagName("cac:AccountingSupplierParty").Item(0));    // Satıcı
+            Fatura.Alici = KişiBilgileri(XmlDoc.GetElementsByTagName("cac:AccountingCustomerParty").Item(0));     // Alıcı
 
-            Xml.ParaBirimi = XmlDoc.GetElementsByTagName("cbc:DocumentCurrencyCode").Item(0).InnerText;
+            Fatura.ParaBirimi = XmlDoc.GetElementsByTagName("cbc:DocumentCurrencyCode").Item(0).InnerText;
 
-            if (Xml.ParaBirimi != "TRY")
+            if (Fatura.ParaBirimi != "TRY")
             {
                 string Metin;
 
                 Metin = XmlDoc.GetElementsByTagName("cbc:CalculationRate").Item(0).InnerText;
 
-                Xml.DövizKuru = Genel.e_RakamDeğeri(Metin);
+                Fatura.DövizKuru = Genel.e_RakamDeğeri(Metin);
             }
             else
-                Xml.DövizKuru = 1;
+                Fatura.DövizKuru = 1;
 
-            Xml.Mal = Fatura_Mal_Öğren(XmlDoc);
-            Xml.Irsaliye = IrsaliyeBilgileri(XmlDoc);
+            Fatura.Mal = Fatura_Mal_Öğren(XmlDoc);
+            Fatura.Irsaliye = IrsaliyeBilgileri(XmlDoc);
 
-            Xml.Geçerli = Xml.Tarih > new DateTime(2000, 1, 1);
+            Fatura.Geçerli = Fatura.Tarih > new DateTime(2000, 1, 1);
 
-            return Xml;
+            return Fatura;
         }
 
         private static DateTime BelgeTarihÖğren(XmlDocument XmlDoc)
         {
-            DateTime Tarih;
-
-            Tarih = Convert.ToDateTime(XmlDoc.GetElementsByTagName("cbc:IssueDate").Item(0).InnerText);
-
-            return Tarih;
+            return Convert.ToDateTime(XmlDoc.GetElementsByTagName("cbc:IssueDate").Item(0).InnerText);
         }
 
         private static string BelgeNoÖğren(XmlDocument XmlDoc)
         {
-            string Metin;
-
-            Metin = XmlDoc.GetElementsByTagName("cbc:ID").Item(0).InnerText;
-
-            return Metin;
+            return XmlDoc.GetElementsByTagName("cbc:ID").Item(0).InnerText;
         }
 
         private static eFatura._Kişi KişiBilgileri(XmlNode NKişi)
@@ -395,16 +385,12 @@ namespace AktarV1
 
         private static XmlNode NodeBul(XmlNode Gelen, string Ad)
         {
-            XmlNode Buldum;
-
-            Buldum = null;
-
             if (Gelen != null)
                 for (int i0 = 0; i0 < Gelen.ChildNodes.Count; i0++)
                     if (Gelen.ChildNodes[i0].Name == Ad)
                         return Gelen.ChildNodes[i0];
 
-            return Buldum;
+            return null;
         }
 
         private static eFatura._Adres AdresÖğren(XmlNode NAdres)
@@ -504,7 +490,7 @@ namespace AktarV1
                         Sicil.Tarih = Convert.ToDateTime(HamNode.InnerText);
                         break;
 
-                    case "cbc:SolePrioprietorshipIndicator":       // TEK SAHİP
+                    case "cbc:SoleProprietorshipIndicator":       // TEK SAHİP
                         Sicil.TekSahip = HamNode.InnerText == "true";
                         break;
 
@@ -715,39 +701,39 @@ namespace AktarV1
 
             for (int i0 = 0; i0 < MHSatir.ChildNodes.Count; i0++)
             {
-                XmlNode MHYüz;
+                XmlNode HamNode;
 
-                MHYüz = MHSatir.ChildNodes[i0];
+                HamNode = MHSatir.ChildNodes[i0];
 
-                switch (MHYüz.Name)
+                switch (HamNode.Name)
                 {
                     case "cbc:InvoicedQuantity":
-                        Mal.Miktar = Genel.e_RakamDeğeri(MHYüz.InnerText).ToString();
+                        Mal.Miktar = Genel.e_RakamDeğeri(HamNode.InnerText).ToString();
 
-                        XmlAttribute Yer;
+                        XmlAttribute Birim;
 
-                        Yer = MHYüz.Attributes["unitCode"];
+                        Birim = HamNode.Attributes["unitCode"];
 
-                        if (Yer != null)
-                            Mal.Ölçü = BirimKoduÖğren(Yer.InnerText);
+                        if (Birim != null)
+                            Mal.Ölçü = BirimKoduÖğren(Birim.InnerText);
                         break;
 
                     case "cac:Item":
-                        eFatura._Mal_DetayBilgi Özel;
+                        eFatura._Mal_DetayBilgi Detay;
 
-                        Özel = DetayBilgiÖğren(MHYüz);
+                        Detay = DetayBilgiÖğren(HamNode);
 
-                        Mal.Cins = Özel.Açiklama != null && Özel.Açiklama.Length > 1 ? Özel.Açiklama : Özel.Cinsi;
+                        Mal.Cins = Detay.Açiklama != null && Detay.Açiklama.Length > 1 ? Detay.Açiklama : Detay.Cinsi;
                         break;
 
                     case "cbc:LineExtensionAmount":        // Bu satırın Tutarıdır. Miktar ve Birimi Fiyatın Ait Olduğu Kalem Ölçü Birimi İle Aynı Olmalıdır.
-                        Mal.Tutar = Genel.e_RakamDeğeri(MHYüz.InnerText);
+                        Mal.Tutar = Genel.e_RakamDeğeri(HamNode.InnerText);
                         break;
 
                     case "cac:TaxTotal":        // KDV Burada
                         eFatura._Vergi Vergi;
 
-                        Vergi = VergiÖğren(MHYüz);
+                        Vergi = VergiÖğren(HamNode);
 
                         if (Vergi.VergiAlt != null && Vergi.VergiAlt.Length > 0)
                             Mal.KDV = Vergi.VergiAlt[0].Vergi;
@@ -756,7 +742,7 @@ namespace AktarV1
                         break;
 
                     case "cac:WithholdingTaxTotal":        // Tevkifat Burada
-                        Mal.Tevkifat = VergiÖğren(MHYüz).Tutar;
+                        Mal.Tevkifat = VergiÖğren(HamNode).Tutar;
                         break;
                 }
             }
@@ -776,9 +762,9 @@ namespace AktarV1
 
             Vergi.VergiAlt = new eFatura._VergiAlt[Say];
 
-            int Atla;
+            int AltNo;
 
-            Atla = -1;
+            AltNo = -1;
 
             if (NVergi != null)
                 for (int i0 = 0; i0 < NVergi.ChildNodes.Count; i0++)
@@ -796,9 +782,9 @@ namespace AktarV1
 
                         case "cac:TaxSubtotal":
                             // Hesaplanmış Vergiler
-                            Atla += 1;
+                            AltNo += 1;
 
-                            Vergi.VergiAlt[Atla] = VergiAltÖğren(HamNode);
+                            Vergi.VergiAlt[AltNo] = VergiAltÖğren(HamNode);
                             break;
                     }
                 }
