@@ -382,12 +382,9 @@ namespace BelleMex
             object missing = System.Type.Missing;
             Table myTable;
 
-            object missing2 = System.Type.Missing;
             Range wrdRng = WordBelge.Application.Selection.Range;
             Tables allTables = WordBelge.ActiveDocument.Tables;
-            int vSatir = Satir;
-            int vKolon = Kolon;
-            myTable = allTables.Add(wrdRng, vSatir, vKolon, ref missing, ref missing2);
+            myTable = allTables.Add(wrdRng, Satir, Kolon, ref missing, ref missing);
 
             myTable.Select();
             ParagraphFormat ParagrafYöntemleri = WordBelge.Application.Selection.ParagraphFormat;

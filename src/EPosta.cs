@@ -26,7 +26,7 @@ internal class EPosta
 
   public static string KodÜret(bool Karma = true)
   {
-    string KodÜret = "";
+    string Kod = "";
     int Sıra;
     string Karakterler;
     byte[] Bayt = new byte[4];
@@ -36,20 +36,20 @@ internal class EPosta
       Karakterler = "0123456789";
     using (System.Security.Cryptography.RNGCryptoServiceProvider R = new System.Security.Cryptography.RNGCryptoServiceProvider())
     {
-      while (KodÜret.Length < 6)
+      while (Kod.Length < 6)
       {
         R.GetBytes(Bayt);
         Sıra = (int)(BitConverter.ToUInt32(Bayt, 0) % (uint)Karakterler.Length);
-        KodÜret = KodÜret + Karakterler.Substring(Sıra, 1);
+        Kod = Kod + Karakterler.Substring(Sıra, 1);
       }
     }
 
-    return KodÜret;
+    return Kod;
   }
 
   public static bool EPostaGönder(string Kime, string Konu, string Mesaj, bool Karboncopy = false)
   {
-    bool EPostaGönder = default;
+    bool Gönderildi = false;
     System.Net.Mail.SmtpClient MyClient;
     MailMessage Mail;
     MyClient = new System.Net.Mail.SmtpClient();
@@ -72,11 +72,11 @@ internal class EPosta
     try
     {
       MyClient.Send(Mail);
-      EPostaGönder = true;
+      Gönderildi = true;
     }
     catch (Exception)
     {
-      EPostaGönder = false;
+      Gönderildi = false;
     }
     finally
     {
@@ -84,13 +84,11 @@ internal class EPosta
       MyClient.Dispose();
     }
 
-    return EPostaGönder;
+    return Gönderildi;
   }
 
   public static string EPostaMetniSonu()
   {
-    string EPostaMetniSonu = default;
-    EPostaMetniSonu = "<br><br><hr>Programlarımızla ilgili her türlü görüş, eleştiri ve önerilerinizi <a href='mailto:feedback@support.example'>feedback@support.example</a> adresine gönderebilirsiniz.<br>Programlarımızı sağlıklı günlerde, keyifle kullanmanızı temenni ederiz...<hr>";
-    return EPostaMetniSonu;
+    return "<br><br><hr>Programlarımızla ilgili her türlü görüş, eleştiri ve önerilerinizi <a href='mailto:feedback@support.example'>feedback@support.example</a> adresine gönderebilirsiniz.<br>Programlarımızı sağlıklı günlerde, keyifle kullanmanızı temenni ederiz...<hr>";
   }
 }

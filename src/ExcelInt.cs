@@ -203,7 +203,7 @@ internal class ClsExcel
         {
             modulo = (dividend - 1) % 26;
             columnName = Convert.ToChar(65 + modulo).ToString() + columnName;
-            dividend = (int)((dividend - modulo) / 26);
+            dividend = (dividend - modulo) / 26;
         }
 
         return columnName;
@@ -462,11 +462,7 @@ internal class ClsExcel
 
     public static void SonDüzenlemeler(bool IkinciSatir = false)
     {
-        int C = 0;
-        string HarfC = "A";
-
-        C = KolonSayisi();
-        HarfC = SütunHarfi(C);
+        string HarfC = SütunHarfi(KolonSayisi());
 
         ClsExcel.KenarÇizgileri("A1:" + HarfC + SatirSayisi(), false);
         int[] Renk = RenkÖğren("Yeşil-1");

@@ -41,9 +41,9 @@ class Genel
                         break;
                 }
             }
-            string Devamı = SağdanAl(Convert.ToString(BulunanToplam[0] * 7 + BulunanToplam[1] * 9), 1);
-            string Sonlandır = SağdanAl(Convert.ToString(BulunanToplam[0] + BulunanToplam[1] + Convert.ToInt32(Devamı)), 1);
-            if (Devamı == KNo.Substring(9, 1) & Sonlandır == KNo.Substring(10, 1)) return true; else return false;
+            string Onuncu = SağdanAl(Convert.ToString(BulunanToplam[0] * 7 + BulunanToplam[1] * 9), 1);
+            string OnBirinci = SağdanAl(Convert.ToString(BulunanToplam[0] + BulunanToplam[1] + Convert.ToInt32(Onuncu)), 1);
+            if (Onuncu == KNo.Substring(9, 1) & OnBirinci == KNo.Substring(10, 1)) return true; else return false;
         }
         else return false;
     }
@@ -65,8 +65,7 @@ class Genel
         {
             double Sol = Math.Truncate(Rakam);
             double Sağ = Math.Round((Rakam - Sol) * 100, 0);
-            string Metin = RakamToYazi(Sol.ToString()) + " lira " + RakamToYazi(Sağ.ToString()) + " kuruş";
-            return Metin;
+            return RakamToYazi(Sol.ToString()) + " lira " + RakamToYazi(Sağ.ToString()) + " kuruş";
         }
     }
     static string RakamToYazi(string sayi)
@@ -76,7 +75,7 @@ class Genel
         string[] bas = { "oktilyon", "septilyon", "seksilyon", "kentilyon", "katrilyon", "trilyon", "milyar", "milyon", "bin", "" };
         int[] Uc = new int[3];
         int boy = 30;
-        sayi = sayi.PadLeft(30, '0');
+        sayi = sayi.PadLeft(boy, '0');
         string Deger = "";
         for (int a = 0; a < boy / 3; a++)
         {
@@ -163,11 +162,11 @@ class Genel
         Gelen = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Gelen.ToLower());
         if (SoyAdiBüyült)
         {
-            string[] BirEfendi = Gelen.Split(' '); int Sayı = BirEfendi.Length;
+            string[] Kelimeler = Gelen.Split(' '); int Sayı = Kelimeler.Length;
             if (Sayı > 1)
             {
-                BirEfendi[Sayı - 1] = BirEfendi[Sayı - 1].ToUpper();
-                Gelen = string.Join(" ", BirEfendi);
+                Kelimeler[Sayı - 1] = Kelimeler[Sayı - 1].ToUpper();
+                Gelen = string.Join(" ", Kelimeler);
             }
         }
         Gelen = Gelen.Replace(" Vd", " VD").Replace(" Veya ", " veya ").Replace(" Ve ", " ve ").Replace(" Vb.", " vb.").Replace(" İle ", " ile ");
@@ -217,7 +216,7 @@ class Genel
         }
         else
         {
-            string CevapBu = "{0:0,0}"; if (Kuruşlu) CevapBu = "{0:0,0.00}"; string cevap = string.Format(CevapBu, Gelen);
+            string Biçim = "{0:0,0}"; if (Kuruşlu) Biçim = "{0:0,0.00}"; string cevap = string.Format(Biçim, Gelen);
             if (cevap.StartsWith("0")) cevap = cevap.Substring(1);
             if (cevap.StartsWith("-0")) cevap = "-" + cevap.Substring(2);
             return cevap;
@@ -246,11 +245,11 @@ class Genel
     public static string UzakMd5Öğren(string UzakDosya)
     {
         string Deger = "";
-        using (WebClient Bekleyen = new WebClient())
+        using (WebClient wb = new WebClient())
         try
         {
-            string PHP_Dosya = UzakDosya.Replace(Web_Adres.Url, "");
-            byte[] Sonuç = Bekleyen.DownloadData(Web_Adres.Url + "bilgi.aspx?t=Md5&u=" + PHP_Dosya);
+            string Dosya = UzakDosya.Replace(Web_Adres.Url, "");
+            byte[] Sonuç = wb.DownloadData(Web_Adres.Url + "bilgi.aspx?t=Md5&u=" + Dosya);
             if (Sonuç != null) Deger = ByteMetneÇevir(Sonuç);
         }
         catch { }
@@ -291,13 +290,13 @@ class Genel
             {
                 DateTime Başlangıç = Convert.ToDateTime(Ramazan[Ndx]);
                 if (ArifeDöndür & Başlangıç.AddDays(-1) == Gün) return "Arife (Ramazan Bayramı)";
-                for (int Şey = 0; Şey < 3; Şey++) if (Başlangıç.AddDays(Şey) == Gün) return "Ramazan Bayramı " + (Şey + 1) + ". Gün";
+                for (int Sira = 0; Sira < 3; Sira++) if (Başlangıç.AddDays(Sira) == Gün) return "Ramazan Bayramı " + (Sira + 1) + ". Gün";
             }
             for (int Ndx = 0; Ndx < Kurban.Length; Ndx++)
             {
                 DateTime Başlangıç = Convert.ToDateTime(Kurban[Ndx]);
                 if (ArifeDöndür & Başlangıç.AddDays(-1) == Gün) return "Arife (Kurban Bayramı)";
-                for (int Şey = 0; Şey < 4; Şey++) { if (Başlangıç.AddDays(Şey) == Gün) return "Kurban Bayramı " + (Şey + 1) + ". Gün"; }
+                for (int Sira = 0; Sira < 4; Sira++) { if (Başlangıç.AddDays(Sira) == Gün) return "Kurban Bayramı " + (Sira + 1) + ". Gün"; }
             }
 
             return "";
@@ -325,11 +324,11 @@ class Genel
     }
     public static string AyAdi(int Ay, bool Kisa = false) { if (Ay == 0) Ay = 1; return Kisa ? new DateTime(2020, Ay, 1).ToString("MMM") : new DateTime(2020, Ay, 1).ToString("MMMM"); }
     public static string AyAdiveYil(int Ay, int Yil) { if (Ay == -1) { Ay = 11; Yil -= 1; } return AyAdi(Ay + 1, false) + " " + Yil; }
-    public static bool TarihGeçerli(string Gelen) { DateTime CevapBek; return DateTime.TryParse(Gelen, out CevapBek); }
+    public static bool TarihGeçerli(string Gelen) { return DateTime.TryParse(Gelen, out _); }
     //------------------------------------------------ TARİH ÇEVRİMLERİ BİTİŞ --------------------------
     public static DateTime AyinSonGünü(DateTime Tarih)
     {
-        DateTime Cevap = new DateTime(Tarih.Year, Tarih.Month, DateTime.DaysInMonth(Tarih.Year, Tarih.Month)); return Cevap;
+        return new DateTime(Tarih.Year, Tarih.Month, DateTime.DaysInMonth(Tarih.Year, Tarih.Month));
     }
     //--------------------------------------- DOSYALAR VE KLASÖRLER Başlangıç ---
     public static string AçilacakDosyaAdiÖğren(string Tip, string Title = "", string BelliKlasör = "", string DosyaAd = "")
@@ -596,30 +595,30 @@ class Genel
         StringBuilder Sonuç = new StringBuilder();
         if (Veri != null)
         {
-            byte[] Sonuşçuk;
+            byte[] Özet;
             switch (Yöntem)
             {
                 case "Md5":
-                    Sonuşçuk = MD5.Create().ComputeHash(Veri);
+                    Özet = MD5.Create().ComputeHash(Veri);
                     break;
                 case "RipemD":
-                    Sonuşçuk = RIPEMD160.Create().ComputeHash(Veri);
+                    Özet = RIPEMD160.Create().ComputeHash(Veri);
                     break;
                 case "Sha1":
-                    Sonuşçuk = SHA1.Create().ComputeHash(Veri);
+                    Özet = SHA1.Create().ComputeHash(Veri);
                     break;
                 case "Sha384":
-                    Sonuşçuk = SHA384.Create().ComputeHash(Veri);
+                    Özet = SHA384.Create().ComputeHash(Veri);
                     break;
                 case "Sha512":
-                    Sonuşçuk = SHA512.Create().ComputeHash(Veri);
+                    Özet = SHA512.Create().ComputeHash(Veri);
                     break;
                 default:
-                    Sonuşçuk = SHA256.Create().ComputeHash(Veri);
+                    Özet = SHA256.Create().ComputeHash(Veri);
                     break;
             }
-            if (SonuçFormat == "Hex") { for (int Ndx = 0; Ndx < Sonuşçuk.Length; Ndx++) Sonuç.Append(Sonuşçuk[Ndx].ToString("x2")); }
-            else return Convert.ToBase64String(Sonuşçuk);
+            if (SonuçFormat == "Hex") { for (int Ndx = 0; Ndx < Özet.Length; Ndx++) Sonuç.Append(Özet[Ndx].ToString("x2")); }
+            else return Convert.ToBase64String(Özet);
         }
         return Sonuç.ToString();
     }
@@ -652,5 +651,5 @@ class Genel
     }
     //------------------------------------------------------------------------------- BAŞKA BİR UYGULAMAYI KAPATMA İŞLEMLERİ SONU ---
     //-------------------------------------------------- SAYI HESAPLAMA BAŞLANGIÇ -------
-    public static bool isNumeric(string Değer) { double CevapBek = 0; return Double.TryParse(Değer, out CevapBek); }
+    public static bool isNumeric(string Değer) { return Double.TryParse(Değer, out _); }
 }

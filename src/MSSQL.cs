@@ -35,17 +35,16 @@ class MSSQL
     public static bool Sözleşme_Ekle(int Sözleşme_Id, int Ymm_Id, string Unvan, string VDaire, string VKN, string Adres, string Telefon, string Faks, string Konu,
                                         DateTime Tarih, string SNo, string DönemveTutar)
     {
-        int sözleşmeId = (Sözleşme_Id != 0 ? Sözleşme_Id : 0);
         //Eğer sözleşme id = 0 ise eklemedir, yoksa güncellemedir.
         string sSQL = "";
-        if (sözleşmeId == 0)
+        if (Sözleşme_Id == 0)
         {
             sSQL = @"Insert Into Sozlesme (Ymm_Id, Unvan, VDaire, VKN, Adres, Telefon, Faks, Konu, Tarih, SNo, DonemveTutar) 
                     Values (@Ymm_Id, @Unvan, @VDaire, @VKN, @Adres, @Telefon, @Faks, @Konu, @Tarih, @SNo, @DonemveTutar)";
         }
         else
         {
-            sSQL = @"Update Sozlesme Set Unvan=@Unvan, VDaire=@VDaire, VKN=@VKN, Adres=@Adres, Telefon=@Telefon, Faks=@Faks,Konu=@Konu, Tarih=@Tarih, SNo=@SNo, DonemveTutar=@DonemveTutar  Where Id=" + sözleşmeId.ToString();
+            sSQL = @"Update Sozlesme Set Unvan=@Unvan, VDaire=@VDaire, VKN=@VKN, Adres=@Adres, Telefon=@Telefon, Faks=@Faks,Konu=@Konu, Tarih=@Tarih, SNo=@SNo, DonemveTutar=@DonemveTutar  Where Id=" + Sözleşme_Id.ToString();
         }
         try
         {
