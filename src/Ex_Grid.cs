@@ -381,8 +381,7 @@ public class Ex_Grid : DataGridView
 
     private bool TarihGeçerli(object Gelen)
     {
-        DateTime Cevap;
-        return DateTime.TryParse(Gelen.ToString(), out Cevap);
+        return DateTime.TryParse(Gelen.ToString(), out _);
     }
 
     private void _RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
@@ -398,8 +397,8 @@ public class Ex_Grid : DataGridView
             {
                 string cevap = (e.RowIndex + 1).ToString();
                 var tc = DefaultCellStyle.Font;
-                float p1 = (float)e.RowBounds.Location.X + ((float)RowHeadersWidth - e.Graphics.MeasureString(cevap, tc).Width) - 4.0F;
-                float p2 = (float)e.RowBounds.Location.Y + ((float)e.RowBounds.Height - e.Graphics.MeasureString(cevap, tc).Height) / 2.0F;
+                float p1 = e.RowBounds.Location.X + (RowHeadersWidth - e.Graphics.MeasureString(cevap, tc).Width) - 4.0F;
+                float p2 = e.RowBounds.Location.Y + (e.RowBounds.Height - e.Graphics.MeasureString(cevap, tc).Height) / 2.0F;
                 Color renk = Color.DarkBlue;
                 using (SolidBrush Fırça = new SolidBrush(renk)) e.Graphics.DrawString(cevap, tc, Fırça, p1, p2);
             }
@@ -456,10 +455,7 @@ public class Ex_Grid : DataGridView
                 y.DisplayStyleForCurrentCellOnly = true;
             }
 
-            if (k.ReadOnly) 
-                k.SortMode = DataGridViewColumnSortMode.Automatic;
-            else
-                k.SortMode = DataGridViewColumnSortMode.Automatic;
+            k.SortMode = DataGridViewColumnSortMode.Automatic;
 
             k.HeaderCell.Style.Alignment = DataGridViewContentAlignment.BottomCenter;
 

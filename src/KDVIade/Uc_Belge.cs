@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Compression;
 using System.Xml;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using AktarV1;
 
 namespace KDVIade
@@ -120,8 +118,7 @@ namespace KDVIade
 
         eFatura._Fatura FaturaOku(string Dosya)
         {
-            eFatura._Fatura F = eFatura.FaturaOku(Dosya);
-            return F;
+            return eFatura.FaturaOku(Dosya);
         }
 
         void KlasördekiFaturalariOku(string Klasör)
@@ -232,8 +229,8 @@ namespace KDVIade
             if (Chk_AltKlasör.Checked)
             {
                 string[] Alt = Directory.GetDirectories(Klasör);
-                foreach (string Klsr in Alt)
-                    KlasörEkle(Klsr);
+                foreach (string AltKlasör in Alt)
+                    KlasörEkle(AltKlasör);
             }
             KlasördekiFaturalariOku(Klasör);
         }
@@ -314,18 +311,18 @@ namespace KDVIade
             Fatura[Satir].Tutar = 0;
             Fatura[Satir].KDV = 0;
             Fatura[Satir].Tevkifat = 0;
-            string Stk = "";
-            string Sol = "";
+            string Cinsler = "";
+            string Miktarlar = "";
             if (Liste != null)
             {
                 for (int i = 0; i < Liste.Length; i++)
                 {
-                    Stk += Liste[i].Cins;
+                    Cinsler += Liste[i].Cins;
                     if (i < Liste.Length - 1)
-                        Stk += "|";
-                    Sol += Liste[i].Miktar + " " + Liste[i].Ölçü;
+                        Cinsler += "|";
+                    Miktarlar += Liste[i].Miktar + " " + Liste[i].Ölçü;
                     if (i < Liste.Length - 1)
-                        Sol += "|";
+                        Miktarlar += "|";
                     Fatura[Satir].Tutar += Liste[i].Tutar;
                     Fatura[Satir].KDV += Liste[i].KDV;
                     Fatura[Satir].Tevkifat += Liste[i].Tevkifat;
@@ -337,8 +334,8 @@ namespace KDVIade
                 Fatura[Satir].KDV = Math.Round(Fatura[Satir].KDV, 2) * Fatura[Satir].DövizKuru;
                 Fatura[Satir].Tevkifat = Math.Round(Fatura[Satir].Tevkifat, 2) * Fatura[Satir].DövizKuru;
             }
-            G[4, Satir].Value = Stk;
-            G[5, Satir].Value = Sol;
+            G[4, Satir].Value = Cinsler;
+            G[5, Satir].Value = Miktarlar;
             G[6, Satir].Value = Genel.RakamYaz(Fatura[Satir].Tutar);
             G[7, Satir].Value = Genel.RakamYaz(Fatura[Satir].KDV);
             G[8, Satir].Value = Genel.RakamYaz(Fatura[Satir].Tevkifat);
@@ -470,7 +467,7 @@ namespace KDVIade
                 if (Fatura != null && Fatura.Length > 0)
                 {
                     Ex_Grid G = Grid_1;
-                    object[,] İ = new object[Fatura.Length, 13];
+                    object[,] Faturalar = new object[Fatura.Length, 13];
                     object[,] Mal = new object[9123456, 9];
                     int MalSayı = -1;
                     object[,] İrs = new object[9123456, 6];
@@ -478,12 +475,12 @@ namespace KDVIade
                     for (int Satir = 0; Satir < Fatura.Length; Satir++)
                     {
                         for (int s = 0; s < 6; s++)
-                            İ[Satir, s] = G.MetinÖğren(s, Satir);
+                            Faturalar[Satir, s] = G.MetinÖğren(s, Satir);
                         for (int s = 6; s < 9; s++)
-                            İ[Satir, s] = G.RakamÖğren(s, Satir);
+                            Faturalar[Satir, s] = G.RakamÖğren(s, Satir);
                         for (int s = 9; s < 12; s++)
-                            İ[Satir, s] = G.MetinÖğren(s, Satir);
-                        İ[Satir, 12] = " ";
+                            Faturalar[Satir, s] = G.MetinÖğren(s, Satir);
+                        Faturalar[Satir, 12] = " ";
                         eFatura._Mal[] M = Fatura[Satir].Mal;
                         if (M != null)
                         {
@@ -491,7 +488,7 @@ namespace KDVIade
                             {
                                 MalSayı++;
                                 for (int s2 = 0; s2 < 4; s2++)
-                                    Mal[MalSayı, s2] = İ[Satir, s2];
+                                    Mal[MalSayı, s2] = Faturalar[Satir, s2];
                                 Mal[MalSayı, 4] = M[s].Cins;
                                 Mal[MalSayı, 5] = M[s].Miktar + " " + M[s].Ölçü;
                                 Mal[MalSayı, 6] = M[s].Tutar;
@@ -506,7 +503,7 @@ namespace KDVIade
                             {
                                 İrsSayı++;
                                 for (int s2 = 0; s2 < 4; s2++)
-                                    İrs[İrsSayı, s2] = İ[Satir, s2];
+                                    İrs[İrsSayı, s2] = Faturalar[Satir, s2];
                                 İrs[İrsSayı, 4] = İr[s].Tarihi.ToString("dd.MM.yyyy");
                                 İrs[İrsSayı, 5] = İr[s].Nosu;
                             }
@@ -540,7 +537,7 @@ namespace KDVIade
                     // Başlık
                     ClsExcel.xlSheet.Cells[2, 2].Value = Fatura[0].Alici.Unvan;
                     // Fatura
-                    VerileriAktar(İ);
+                    VerileriAktar(Faturalar);
                 }
 
                 ClsExcel.Göster();
