@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.Security.Cryptography;

@@ -147,7 +147,7 @@ internal class GridTasarla
     {
         G.ReadOnly = false;
         G.VarsayilanÖnDeğerler(42);
-        Liste_Ortak_2(G);
+        Liste_Ortak_Irsaliye(G);
         G.RowCount = 10;
         G.SonAyarlar(false);
         G.RowHeadersWidth = 20;
@@ -157,7 +157,7 @@ internal class GridTasarla
     {
         G.ReadOnly = false;
         G.VarsayilanÖnDeğerler(42);
-        Liste_Ortak(G);
+        Liste_Ortak_Mal(G);
         G.RowCount = 10;
         G.SonAyarlar(false);
         G.RowHeadersWidth = 30;
@@ -183,18 +183,18 @@ internal class GridTasarla
         cc = G.Columns[G.Columns.Count - 1];
         cc.Width = 75;
         cc.Tag = "Metin";
-        Liste_Ortak(G);
+        Liste_Ortak_Mal(G);
         G.Columns.Add("", "Para Cinsi");
         cc = G.Columns[G.Columns.Count - 1];
         cc.Width = 32;
         cc.Tag = "Metin";
-        Liste_Ortak_2(G);
+        Liste_Ortak_Irsaliye(G);
         G.SonAyarlar(false);
         G.RowHeadersWidth = 50;
         G.ReadOnly = true;
         SiralamaBoyutlandirmaIptal(G);
     }
-    static void Liste_Ortak_2(Ex_Grid G)
+    static void Liste_Ortak_Irsaliye(Ex_Grid G)
     {
         G.Columns.Add("", "İrs.Tarihi");
         var cc = G.Columns[G.Columns.Count - 1];
@@ -205,7 +205,7 @@ internal class GridTasarla
         cc.Width = 114;
         cc.Tag = "Metin";
     }
-    static void Liste_Ortak(Ex_Grid G)
+    static void Liste_Ortak_Mal(Ex_Grid G)
     {
         G.Columns.Add("", "Mal veya Hizmet Cinsi");
         var cc = G.Columns[G.Columns.Count - 1];

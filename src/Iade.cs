@@ -1,5 +1,3 @@
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Drawing;
 using System.Windows.Forms;
 
