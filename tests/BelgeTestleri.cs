@@ -202,5 +202,6 @@ public class BelgeTestleri : IDisposable
         Assert.Equal(("1.200", "200", "Kırtasiye"), (Liste.MetinÖğren(6, 0), Liste.MetinÖğren(7, 0), Liste.MetinÖğren(4, 0)));
         Ana.VeriOku();
         Assert.Equal("9876543210", Ana.Veri.Fatura.Single().Alici.VKN);
+        Assert.Equal((Liste.MetinÖğren(6, 0), Liste.MetinÖğren(7, 0)), (Genel.RakamYaz(Ana.Veri.Fatura.Single().Tutar), Genel.RakamYaz(Ana.Veri.Fatura.Single().KDV)));
     }
 }

@@ -34,6 +34,8 @@ namespace KDVIade
                 F.ParaBirimi = Grid_1.MetinÖğren(7, Satir) == "" ? "TRY" : Grid_1.MetinÖğren(7, Satir);
                 F.DövizKuru = 1;
                 F.Mal = new[] { new eFatura._Mal { Cins = Grid_1.MetinÖğren(8, Satir), Miktar = Grid_1.MetinÖğren(9, Satir), Tutar = Grid_1.RakamÖğren(4, Satir), KDV = Grid_1.RakamÖğren(6, Satir) } };
+                F.Tutar = Grid_1.RakamÖğren(4, Satir);
+                F.KDV = Grid_1.RakamÖğren(6, Satir);
                 F.Alici.VKN = Ana.Firma_VKN;
                 F.Geçerli = true;
                 Array.Resize(ref Fatura, Fatura.Length + 1);
